@@ -1,0 +1,1050 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using System.Globalization;
+using Cromossomas;
+using Dalssoft.DiagramNet;
+using ZedGraph;
+using SharpGL;
+
+namespace VALRERO
+{
+    public partial class GraphEA : Form
+    {
+        private void numericUpDownRealNumeroVariaveisFuncaoRastrigin_ValueChanged(object sender, EventArgs e)
+        {
+            // altera o numero de variaveis para a funcao predefinida
+            grafico3D.FuncoesPredefinidas[2].NumeroVariaveis = (int)numericUpDownRealNumeroVariaveisFuncaoRastrigin.Value;
+
+            // preenche os dominios da funcao
+            preencheDominiosPredefinidos(2);
+
+            // atribui a funcao a funcao a ser desenhada
+            grafico3D.FuncaoADesenhar = grafico3D.FuncoesPredefinidas[2];
+
+            // actualiza as populacoes e os graficos
+            TrataMudarFuncao();
+
+            // actualiza o numero de variaveis escolhido
+            TrataMudarVariaveis();
+
+            // Changing the variable count always leaves the real problem marked ready.
+            real.Pronto = true;
+        }
+
+        private void numericUpDownRealNumeroVariaveisFuncaoSchwefel_ValueChanged(object sender, EventArgs e)
+        {
+            // Any real-valued run is interrupted before the function's variable count is changed.
+            interrompeReal();
+
+            // altera o numero de variaveis para a funcao predefinida
+            grafico3D.FuncoesPredefinidas[3].NumeroVariaveis = (int)numericUpDownRealNumeroVariaveisFuncaoSchwefel.Value;
+
+            // preenche os dominios da funcao
+            preencheDominiosPredefinidos(3);
+
+            // atribui a funcao a funcao a ser desenhada
+            grafico3D.FuncaoADesenhar = grafico3D.FuncoesPredefinidas[3];
+
+            // actualiza as populacoes e os graficos
+            TrataMudarFuncao();
+
+            // actualiza o numero de variaveis escolhido
+            TrataMudarVariaveis();
+
+            real.Pronto = true;
+        }
+
+        private void panelTSPPlayPause_Click(object sender, EventArgs e)
+        {
+            if (!tsp.EmExecucao)
+            {
+                // restaura a escala anterior do grafico
+                graficoTSP.RestoreScale(graficoTSP.GraphPane);
+
+                // bloqueia o GroupBox de geracao de cidades aleatorias
+                groupBoxTSPGerarCidadesAleatorias.Enabled = false;
+
+                backgroundWorkerTSP.RunWorkerAsync();
+            }
+            else
+            {
+                // Pressing play while a TSP run is active requests cancellation instead of
+                // starting a second run.
+                backgroundWorkerTSP.CancelAsync();
+            }
+        }
+
+        private void trackBarTSPVelocidade_Scroll_1(object sender, EventArgs e)
+        {
+            labelTSPVelocidadeActual.Text = trackBarTSPVelocidade.Value.ToString() + "%";
+        }
+
+        private void trackBarRealVelocidade_Scroll(object sender, EventArgs e)
+        {
+            labelRealVelocidadeActual.Text = trackBarRealVelocidade.Value.ToString() + "%";
+
+        }
+
+        private void trackBarKSPVelocidade_Scroll_1(object sender, EventArgs e)
+        {
+            labelKSPVelocidadeActual.Text = trackBarKSPVelocidade.Value.ToString() + "%";
+        }
+
+        private void panelKSPStop_MouseEnter(object sender, EventArgs e)
+        {
+            configuraBotaoStopKSP(false, true, false);
+        }
+
+        private void panelKSPStop_MouseLeave(object sender, EventArgs e)
+        {
+            configuraBotaoStopKSP(true, false, false);
+        }
+
+        private void panelKSPStop_MouseDown(object sender, MouseEventArgs e)
+        {
+            configuraBotaoStopKSP(false, false, true);
+        }
+
+        private void panelKSPStop_MouseUp(object sender, MouseEventArgs e)
+        {
+            // Cancellation is requested first, then the event is signalled, so a paused run is
+            // released and can see the cancellation request.
+            backgroundWorkerKSP.CancelAsync();
+
+            configuraBotaoStopKSP(false, true, false);
+            configuraBotaoPlayPauseKSP(true, true, false, false);
+
+            // Without this Set, a run that was paused when Stop was pressed would stay blocked.
+            bloqueadorKSP.Set();
+        }
+
+        private void panelKSPPlayPause_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (!ksp.Pausa)
+                configuraBotaoPlayPauseKSP(true, false, false, true);
+            else
+                configuraBotaoPlayPauseKSP(true, false, false, true);
+        }
+
+        private void panelKSPPlayPause_MouseEnter(object sender, EventArgs e)
+        {
+            // The first argument picks the play image unless a run is active and not paused, in
+            // which case the pause image is shown.
+            configuraBotaoPlayPauseKSP(ksp.EmExecucao && !ksp.Pausa ? false : true, false, true, false);
+        }
+
+        private void panelKSPPlayPause_MouseLeave(object sender, EventArgs e)
+        {
+            configuraBotaoPlayPauseKSP(ksp.EmExecucao && !ksp.Pausa ? false : true, true, false, false);
+        }
+
+        private void panelKSPPlayPause_MouseUp(object sender, MouseEventArgs e)
+        {
+            // se ainda nao tiver comecado a correu o algoritmo
+            if (!ksp.EmExecucao)
+            {
+                // verifica se tem os dados bem preenchidos
+                if (ksp.Pronto)
+                {
+                    // The running flag is set before the worker starts, so the button handlers see
+                    // the run as active immediately.
+                    ksp.Pausa = false;
+                    ksp.EmExecucao = true;
+                    graficoKSP.RestoreScale(graficoKSP.GraphPane);
+                    configuraBotaoPlayPauseKSP(false, false, true, false);
+
+                    backgroundWorkerKSP.RunWorkerAsync();
+                }
+                else
+                {
+                    ksp.EmExecucao = false;
+                    MessageBox.Show("The data of the problem were not well configured. First load the file with this information, at the panel 'Data of the problem'.", "Error");
+
+                    configuraBotaoPlayPauseKSP(true, false, true, false);
+                }
+            }
+            else
+            {
+                if (ksp.Pausa == false)
+                {
+                    ksp.Pausa = true;
+                    // Reset makes the event non-signalled, so anything waiting on it blocks until
+                    // Set is called again on resume.
+                    bloqueadorKSP.Reset();
+                    configuraBotaoPlayPauseKSP(true, false, true, false);
+                }
+                else
+                {
+                    ksp.Pausa = false;
+                    bloqueadorKSP.Set();
+                    configuraBotaoPlayPauseKSP(false, false, true, false);
+                }
+            }
+        }
+
+        private void janelaOpenGLKSP_MouseDown(object sender, MouseEventArgs e)
+        {
+            // Picking a chromosome in the 3D view is allowed only while paused, when the
+            // population is not changing.
+            if (ksp.Pausa)
+            {
+                // trata do click do rato na janela OpenGL
+                janelaOpenGLKSP.TrataCliqueRato(e);
+
+                // mostra o cromossoma que esta mais proximo do ponto em que se clicou
+                mostraCromossomaDetalhadoKSP(false);
+            }
+        }
+
+        private void panelTSPStop_MouseDown(object sender, MouseEventArgs e)
+        {
+            configuraBotaoStopTSP(false, false, true);
+        }
+
+        private void panelTSPStop_MouseEnter(object sender, EventArgs e)
+        {
+            configuraBotaoStopTSP(false, true, false);
+        }
+
+        private void panelTSPStop_MouseLeave(object sender, EventArgs e)
+        {
+            configuraBotaoStopTSP(true, false, false);
+        }
+
+        private void panelTSPStop_MouseUp(object sender, MouseEventArgs e)
+        {
+            // pede o cancelamento da tarefa em segundo plano
+            backgroundWorkerTSP.CancelAsync();
+
+            // muda a imagem do botao de parar e play
+            configuraBotaoStopTSP(false, true, false);
+            // The stop handlers reset the play button to its play image, because after a stop the
+            // next click starts a new run.
+            configuraBotaoPlayPauseTSP(true, true, false, false);
+
+            // desbloqueia a tarefa
+            bloqueadorTSP.Set();
+
+            // anula o itenerario que estava a ser mostrado no diagrama
+            // pois senao da erro na proxima vez porque remove o ultimo
+            // elemento do array
+            diagramaCidadesTSP.Document.Itenerario = null;
+
+            // desenha o diagrama com a informacao do itenerario removida
+            diagramaCidadesTSP.Refresh();
+        }
+
+        private void panelTSPPlayPause_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (!tsp.Pausa)
+                configuraBotaoPlayPauseTSP(true, false, false, true);
+            else
+                configuraBotaoPlayPauseTSP(true, false, false, true);
+        }
+
+        private void panelTSPPlayPause_MouseEnter(object sender, EventArgs e)
+        {
+            configuraBotaoPlayPauseTSP(tsp.EmExecucao && !tsp.Pausa ? false : true, false, true, false);
+        }
+
+        private void panelTSPPlayPause_MouseLeave(object sender, EventArgs e)
+        {
+            configuraBotaoPlayPauseTSP(tsp.EmExecucao && !tsp.Pausa ? false : true, true, false, false);
+        }
+
+        private void panelTSPPlayPause_MouseUp(object sender, MouseEventArgs e)
+        {
+            // se ainda nao tiver comecado a correu o algoritmo
+            if (!tsp.EmExecucao)
+            {
+                // verifica se tem os dados bem preenchidos
+                tsp.Pronto = diagramaCidadesTSP.Document.Elements.Count >= 4;
+
+                if (tsp.Pronto)
+                {
+                    tsp.Pausa = false;
+                    tsp.EmExecucao = true;
+                    graficoTSP.RestoreScale(graficoTSP.GraphPane);
+                    configuraBotaoPlayPauseTSP(false, false, true, false);
+
+                    // bloqueia o botao de remocao de todas as cidades do diagrama pois nao pode
+                    // ser removida nenhuma cidade enquanto decorre o algoritmo
+                    buttonTSPDiagramaCidadesRemoverTudo.Enabled = false;
+
+                    backgroundWorkerTSP.RunWorkerAsync();
+                }
+                else
+                {
+                    tsp.EmExecucao = false;
+                    MessageBox.Show("The data of the problem were not well configured. First load the file with this information, at the panel 'data of the problem', or fill out the Cities Diagram with at least four cities.", "Error");
+
+                    configuraBotaoPlayPauseTSP(true, false, true, false);
+                }
+            }
+            else
+            {
+                if (tsp.Pausa == false)
+                {
+                    tsp.Pausa = true;
+                    // Pausing blocks anything waiting on bloqueadorTSP until play is pressed
+                    // again.
+                    bloqueadorTSP.Reset();
+                    configuraBotaoPlayPauseTSP(true, false, true, false);
+                }
+                else
+                {
+                    tsp.Pausa = false;
+                    bloqueadorTSP.Set();
+                    configuraBotaoPlayPauseTSP(false, false, true, false);
+                }
+            }
+        }
+
+        private void janelaOpenGLTSP_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (tsp.Pausa)
+            {
+                // trata do click do rato na janela OpenGL
+                janelaOpenGLTSP.TrataCliqueRato(e);
+
+                // mostra o cromossoma que esta mais proximo do ponto em que se clicou                
+                mostraCromossomaDetalhadoTSP(false);
+            }
+        }
+
+        private void panelRealStop_MouseDown(object sender, MouseEventArgs e)
+        {
+            configuraBotaoStopReal(false, false, true);
+        }
+
+        private void panelRealStop_MouseEnter(object sender, EventArgs e)
+        {
+            configuraBotaoStopReal(false, true, false);
+        }
+
+        private void panelRealStop_MouseLeave(object sender, EventArgs e)
+        {
+            configuraBotaoStopReal(true, false, false);
+        }
+
+        private void panelRealStop_MouseUp(object sender, MouseEventArgs e)
+        {
+            // pede o cancelamento da tarefa em segundo plano
+            backgroundWorkerReal.CancelAsync();
+
+            // muda a imagem do botao de parar e play
+            configuraBotaoStopReal(false, true, false);
+            // After a stop the play button goes back to its idle image, and the function controls
+            // are unlocked for editing.
+            configuraBotaoPlayPauseReal(true, true, false, false);
+
+            // desbloqueia o groupbox da janela OpenGL e do diagrama
+            desbloqueiaFuncoes(true);
+
+            // desbloqueia a tarefa
+            bloqueadorReal.Set();
+        }
+
+        private void panelRealPlayPause_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (!real.Pausa)
+                configuraBotaoPlayPauseReal(true, false, false, true);
+            else
+                configuraBotaoPlayPauseReal(true, false, false, true);
+        }
+
+        private void panelRealPlayPause_MouseEnter(object sender, EventArgs e)
+        {
+            configuraBotaoPlayPauseReal(real.EmExecucao && !real.Pausa ? false : true, false, true, false);
+        }
+
+        private void panelRealPlayPause_MouseLeave(object sender, EventArgs e)
+        {
+            configuraBotaoPlayPauseReal(real.EmExecucao && !real.Pausa ? false : true, true, false, false);
+        }
+
+        /// <summary>
+        /// On unlock, only the group box that matches the checked radio button is enabled again; on
+        /// lock, all four controls are disabled.
+        /// </summary>
+        private void desbloqueiaFuncoes(bool desbloqueia)
+        {
+            groupBoxRealFuncaoPredefinida.Enabled = desbloqueia;
+            radioButtonFuncaoPredefinida.Enabled = desbloqueia;
+            radioButtonRealFuncaoPersonalizada.Enabled = desbloqueia;
+            groupBoxRealFuncaoPersonalizada.Enabled = desbloqueia;
+
+            // desbloqueia as funcoes que ficam bloqueadas de acordo com o estado do algoritmo
+            if (desbloqueia)
+            {
+                groupBoxRealFuncaoPredefinida.Enabled = radioButtonFuncaoPredefinida.Checked;
+                groupBoxRealFuncaoPersonalizada.Enabled = radioButtonRealFuncaoPersonalizada.Checked;
+            }
+        }
+
+        private void panelRealPlayPause_MouseUp(object sender, MouseEventArgs e)
+        {
+            // bloqueia o groupbox da janela OpenGL e do diagrama
+            desbloqueiaFuncoes(false);
+
+            // se ainda nao tiver comecado a correu o algoritmo
+            if (!real.EmExecucao)
+            {
+                if (real.Pronto)
+                {
+                    real.Pausa = false;
+                    real.EmExecucao = true;
+                    graficoReal.RestoreScale(graficoReal.GraphPane);
+                    configuraBotaoPlayPauseReal(false, false, true, false);
+
+                    backgroundWorkerReal.RunWorkerAsync();
+                }
+                else
+                {
+                    real.EmExecucao = false;
+                    MessageBox.Show("The function to optimize was not well configured!", "Error");
+
+                    configuraBotaoPlayPauseReal(true, false, true, false);
+
+                    // desbloqueia o groupbox da janela OpenGL e do diagrama
+                    desbloqueiaFuncoes(true);
+                }
+            }
+            else
+            {
+                if (real.Pausa == false)
+                {
+                    real.Pausa = true;
+                    bloqueadorReal.Reset();
+                    configuraBotaoPlayPauseReal(true, false, true, false);
+                }
+                else
+                {
+                    real.Pausa = false;
+                    bloqueadorReal.Set();
+                    configuraBotaoPlayPauseReal(false, false, true, false);
+                }
+            }
+        }
+
+        private void janelaOpenGLReal_MouseDown(object sender, MouseEventArgs e)
+        {
+            if (real.Pausa)
+            {
+                // trata do click do rato na janela OpenGL
+                janelaOpenGLReal.TrataCliqueRato(e);
+
+                // mostra o cromossoma que esta mais proximo do ponto em que se clicou                
+                mostraCromossomaDetalhadoReal(false);
+            }
+        }
+
+        private void diagramaCidadesTSP_MouseDown(object sender, MouseEventArgs e)
+        {
+            // Clique num ponto
+            if (diagramaCidadesTSP.Document.Action == DesignerAction.Add && e.Button == MouseButtons.Left)
+            {
+                // Adding an element is guarded by the shared semaphore, so it does not overlap
+                // other code that holds acessoAoDiagrama.
+                acessoAoDiagrama.WaitOne();
+                diagramaCidadesTSP.StartAddElement(new Point(e.X, e.Y));
+                acessoAoDiagrama.Release();
+                diagramaCidadesTSP.AdicionouCidades = true;
+
+                // faz as metricas de distancia para as cidades
+                if (tsp.Pausa)
+                    trataAdicionarCidade();
+            }
+
+            // se o algoritmo nao esta a correr
+            if (!tsp.EmExecucao)
+            {
+                // se o numero de cidades eh maior que zero activa o botao de remocao de todas
+                // as cidades do diagrama
+                buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0;
+            }
+
+            // activa o botao de remocao de cidades se ha alguma cidade seleccionada
+            buttonTSPDiagramaCidadesRemoverSeleccionadas.Enabled = diagramaCidadesTSP.Document.SelectedElements.Count > 0;
+        }
+
+        // grava o grafico em TXT
+        private void grava(LineItem curva)
+        {
+            Stream meuStream;
+            SaveFileDialog guardaFicheiro = new SaveFileDialog();
+            guardaFicheiro.RestoreDirectory = true;
+            guardaFicheiro.Filter = "Text file (*.txt)|*.txt|Undefined (*.*)|*.*";
+
+            if (guardaFicheiro.ShowDialog() == DialogResult.OK)
+            {
+                try
+                {
+                    // The stream from the dialog is only opened to check that the file can be
+                    // created, then closed. CreateText reopens the file and overwrites its
+                    // content.
+                    if ((meuStream = guardaFicheiro.OpenFile()) != null)
+                    {
+                        meuStream.Close();
+                        using (TextWriter writer = System.IO.File.CreateText(guardaFicheiro.FileName))
+                        {
+                            // grava o ficheiro com os dados do grafico
+                            gravaDados(writer, curva);
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("The file could not be written!", "Error");
+                }
+            }
+        }
+
+        private void menuItem1_Click(object sender, EventArgs e)
+        {
+            grava(curvaMelhorSempreKSP);
+        }
+
+        private void menuItem2_Click(object sender, EventArgs e)
+        {
+            grava(curvaMelhorKSP);
+        }
+
+        private void menuItem3_Click(object sender, EventArgs e)
+        {
+            grava(curvaMediaKSP);
+        }
+
+        private void menuItem4_Click(object sender, EventArgs e)
+        {
+            grava(curvaMelhorSempreTSP);
+        }
+
+        private void menuItem5_Click(object sender, EventArgs e)
+        {
+            grava(curvaMelhorTSP);
+        }
+
+        private void menuItem6_Click(object sender, EventArgs e)
+        {
+            grava(curvaMediaTSP);
+        }
+
+        private void menuItem7_Click(object sender, EventArgs e)
+        {
+            grava(curvaMelhorSempreReal);
+        }
+
+        private void menuItem8_Click(object sender, EventArgs e)
+        {
+            grava(curvaMelhorReal);
+        }
+
+        private void menuItem9_Click(object sender, EventArgs e)
+        {
+            grava(curvaMediaReal);
+        }
+
+        private void menuItemSair_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void AbreJanelaBrowser(string caminho)
+        {
+            // Each call opens a new, independent browser window; earlier windows are not reused.
+            Form f = new Browser(caminho);
+            f.Show();
+        }
+
+        private void linkLabelSaberMaisSeleccaoKSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            // The fragment after '#' selects the section of the help file to show.
+            AbreJanelaBrowser(ficheiroInformacao + "#TheSelection");
+        }
+
+        private void linkLabelSaberMaisFuncaoAvaliacaoKSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#KSPEvaluationFunction");
+        }
+
+        private void linkLabelSaberMaisCondicaoParagemKSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#KSPStoppingCriterion");
+        }
+
+        private void linkLabelSaberMaisDadosDoProblemaKSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#ParametrizationKSP");
+        }
+
+        private void linkLabelSaberMaisPopulacaoKSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#PopulationCharacteristics");
+        }
+
+        private void linkLabelSaberMaisRecombinacaoKSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#KSPCrossoverOperator");
+        }
+
+        private void linkLabelSaberMaisMutacaoKSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#KSPMutation");
+        }
+
+
+
+        private void linkLabelSaberMaisSeleccaoTSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#TheSelection");
+        }
+
+        private void linkLabelSaberMaisCondicaoDeParagemTSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#TSPStoppingCriterion");
+        }
+
+        private void linkLabelSaberMaisDadosProblemaTSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#ParametrizationTSP");
+        }
+
+        private void linkLabelSaberMaisPopulacaoTSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#PopulationCharacteristics");
+        }
+
+        private void linkLabelSaberMaisRecombinacaoTSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#TSPCrossoverOperator");
+        }
+
+        private void linkLabelSaberMaisMutacaoTSP_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#TSPMutationOperator");
+        }
+
+        private void linkLabelSaberMaisSeleccaoReal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#TheSelection");
+        }
+
+        private void linkLabelSaberMaisFuncaoAvaliacaoReal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#RealEvaluationFunction");
+        }
+
+        private void linkLabelSaberMaisCondicaoParagemReal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#RealStoppingCriterion");
+        }
+
+        private void linkLabelSaberMaisPopulacaoReal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#PopulationCharacteristics");
+        }
+
+        private void linkLabelSaberMaisRecombinacaoReal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#RealCrossoverOperator");
+        }
+
+        private void linkLabelSaberMaisMutacaoReal_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#RealMutationOperator");
+        }
+        private void ajudaKSP_Click(object sender, EventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#KSP");
+        }
+
+        private void ajudaTSP_Click(object sender, EventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#TSP");
+        }
+
+        private void ajudaReal_Click(object sender, EventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#Real");
+        }
+
+        private void ajudaManualDeUtilizacao_Click(object sender, EventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#UserManual");
+        }
+
+        private void menuItem10_Click(object sender, EventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao);
+        }
+
+        private void menuItem11_Click(object sender, EventArgs e)
+        {
+            AbreJanelaBrowser(ficheiroInformacao + "#TheGeneticAlgorithm");
+        }
+        public class Objecto
+        {
+            private int peso;
+            private int valor;
+
+            public Objecto(int peso, int valor)
+            {
+                this.peso = peso;
+                this.valor = valor;
+            }
+
+            public int Peso { get { return peso; } set { peso = value; } }
+            public int Valor { get { return valor; } set { valor = value; } }
+        }
+
+        public partial class KSP
+        {
+            private int tamanhoPopulacao;
+            private float probabilidadeRecombinacao;
+            private float probabilidadeMutacao;
+            private int capacidadeMochila;
+            private int numeroGeracoes;
+            private Objecto[] objectos;
+            private int numeroObjectos;
+            private CromossomaBinario[] populacao;
+            private CromossomaBinario[] pais;
+            private CromossomaBinario[] filhos;
+
+            private bool penalizacao;
+            private bool reparacaoAleatoria;
+            private bool reparacaoRacio;
+            private bool emExecucao;
+            private bool pronto;
+            private bool roleta;
+            private bool recombinacaoUniforme;
+            private bool elitismo;
+            private int mudaPopulacao;
+            private int populacaoCresceu;
+            private bool pausa;
+
+            public int TamanhoPopulacao
+            {
+                get { return tamanhoPopulacao; }
+
+                // While a run is in progress and both the old and new sizes are non-zero, the size
+                // is not changed here. The new value is parked in mudaPopulacao for later, so the
+                // arrays sized from tamanhoPopulacao stay consistent during the current
+                // generation.
+                set
+                {
+                    // se o tamanho actual da populacao eh zero ou o valor mudado eh zero 
+                    // ou o algoritmo nao esta a correr muda normalmente o tamanho
+                    if (tamanhoPopulacao == 0 || value == 0 || !emExecucao)
+                    {
+                        // A change from or to zero, or any change while idle, is applied at once.
+                        // mudaPopulacao is set back to 0, which means "no pending size change".
+                        tamanhoPopulacao = value;
+
+                        // e zera a variavel que indica que houve mudanca no tamanho da 
+                        // populacao pois eh mudanca sem importancia uma vez que trata de
+                        // mudanca de zero para nao zero
+                        mudaPopulacao = 0;
+                    }
+                    else
+                        mudaPopulacao = value;
+                }
+            }
+
+            public float ProbabilidadeRecombinacao { get { return probabilidadeRecombinacao; } set { probabilidadeRecombinacao = value; } }
+            public bool Elitismo { get { return elitismo; } set { elitismo = value; } }
+            public bool Pausa { get { return pausa; } set { pausa = value; } }
+            public int TamanhoElitismo { get { return tamanhoElitismo; } set { tamanhoElitismo = value; } }
+            public int PopulacaoCresceu { get { return populacaoCresceu; } set { populacaoCresceu = value; } }
+            public bool RecombinacaoUniforme { get { return recombinacaoUniforme; } set { recombinacaoUniforme = value; } }
+            public bool ReparacaoAleatoria { get { return reparacaoAleatoria; } set { reparacaoAleatoria = value; } }
+            public bool ReparacaoRacio { get { return reparacaoRacio; } set { reparacaoRacio = value; } }
+            public bool Torneio { get { return torneio; } set { torneio = value; } }
+            public bool Roleta { get { return roleta; } set { roleta = value; } }
+            public bool Penalizacao { get { return penalizacao; } set { penalizacao = value; } }
+            public float ProbabilidadeMutacao { get { return probabilidadeMutacao; } set { probabilidadeMutacao = value; } }
+            public int CapacidadeMochila { get { return capacidadeMochila; } set { capacidadeMochila = value; } }
+            public int NumeroGeracoes { get { return numeroGeracoes; } set { numeroGeracoes = value; } }
+            public int TamanhoTorneio { get { return tamanhoTorneio; } set { tamanhoTorneio = value; } }
+            public int NumeroPontosCorte { get { return numeroPontosCorte; } set { numeroPontosCorte = value; } }
+            public Objecto[] Objectos { get { return objectos; } set { objectos = value; } }
+            public int NumeroObjectos { get { return numeroObjectos; } set { numeroObjectos = value; } }
+            public CromossomaBinario[] Populacao { get { return populacao; } set { populacao = value; } }
+            public CromossomaBinario[] Filhos { get { return filhos; } set { filhos = value; } }
+            public CromossomaBinario[] Pais { get { return pais; } set { pais = value; } }
+            public bool EmExecucao { get { return emExecucao; } set { emExecucao = value; } }
+            public int GeracaoActual { get { return geracaoActual; } set { geracaoActual = value; } }
+            public bool Pronto { get { return pronto; } set { pronto = value; } }
+
+            /// <summary>
+            /// All three arrays get the same length and chromosome size, and each call replaces any
+            /// earlier arrays with fresh chromosomes.
+            /// </summary>
+            public void SetCromossomas(int tamanhoPopulacao, int numeroObjectos)
+            {
+                SetPopulacao(tamanhoPopulacao, numeroObjectos);
+                SetPais(tamanhoPopulacao, numeroObjectos);
+                SetFilhos(tamanhoPopulacao, numeroObjectos);
+
+            }
+
+            public void SetPopulacao(int tamanhoPopulacao, int numeroObjectos)
+            {
+                populacao = new CromossomaBinario[tamanhoPopulacao];
+
+                for (int j = 0; j < populacao.Length; j++)
+                {
+                    populacao[j] = new CromossomaBinario(numeroObjectos);
+                }
+            }
+
+            public void SetPais(int tamanhoPopulacao, int numeroObjectos)
+            {
+                pais = new CromossomaBinario[tamanhoPopulacao];
+
+                for (int j = 0; j < pais.Length; j++)
+                {
+                    pais[j] = new CromossomaBinario(numeroObjectos);
+                }
+            }
+
+            public void SetFilhos(int tamanhoPopulacao, int numeroObjectos)
+            {
+                filhos = new CromossomaBinario[tamanhoPopulacao];
+
+                for (int j = 0; j < filhos.Length; j++)
+                {
+                    filhos[j] = new CromossomaBinario(numeroObjectos);
+                }
+            }
+
+            public void SetDados(string nomeFicheiro)
+            {
+                
+                // Loading is refused while a run is in progress, so the population sizes and the
+                // items in use cannot change under the algorithm.
+                if (emExecucao)
+                    return;
+
+                int p, v;
+                // Any I/O or parse error here escapes to the caller, and the fields read so far
+                // stay changed.
+                TextReader fich = System.IO.File.OpenText(nomeFicheiro);
+                using (fich)
+                {
+                    // o nextLine eh para passar a frente a informacao do texto
+                    tamanhoPopulacao = Int32.Parse(fich.ReadLine().Split(':')[1]);
+                    // The probabilities are parsed with the invariant culture, so the file must
+                    // use '.' as the decimal separator, e.g. "0.05", whatever the system locale
+                    // is.
+                    probabilidadeMutacao = float.Parse(fich.ReadLine().Split(':')[1], CultureInfo.InvariantCulture);
+                    probabilidadeRecombinacao = float.Parse(fich.ReadLine().Split(':')[1], CultureInfo.InvariantCulture);
+                    numeroGeracoes = Int32.Parse(fich.ReadLine().Split(':')[1]);
+                    numeroObjectos = Int32.Parse(fich.ReadLine().Split(':')[1]);
+
+                    // este eh a "knapsackCapacity" do KSPlib
+                    capacidadeMochila = Int32.Parse(fich.ReadLine().Split(':')[1]);
+
+                    // vai buscar os objectos e os valores
+                    // avanca o cursor ate encontrar um numero no 'ReadLine'
+                    while (!char.IsDigit((char)fich.Peek()))
+                        fich.Read();
+
+                    // inicializa o vector de objectos
+                    objectos = new Objecto[numeroObjectos];
+
+                    // le os valores e gera um array de bytes com eles no final
+                    for (int i = 0; i < numeroObjectos; i++)
+                    {
+                        // vai lendo as linhas e nas duas primeiras colunas estao o peso e
+                        // o valor do objecto respectivamente
+                        string linha = fich.ReadLine();
+
+                        // cria a nova instancia da class 'OBJECTO', que tem os dois valores
+                        // de peso e valor para cada objecto
+                        Int32.TryParse(linha.Split(new char[] { ' ', '\t' })[0], out p);
+                        Int32.TryParse(linha.Split(new char[] { ' ', '\t' })[1], out v);
+                        objectos[i] = new Objecto(p, v);
+
+                        // Pronto becomes true only after the last item is read. With zero items it
+                        // is left unchanged.
+                        if (i == numeroObjectos - 1)
+                            pronto = true;
+                    }
+                }
+            }
+
+            public void IniciaPopulacaoAleatoriamente()
+            {
+                // Each gene is set to true or false with even odds.
+                for (int i = 0; i < populacao.Length; i++)
+                    for (int j = 0; j < populacao[i].Solucao.Length; j++)
+                        populacao[i].Solucao[j] = (r.Next(0, 2) == 1 ? true : false);
+            }
+
+            public void ImprimeCromossomas(CromossomaBinario[] pop)
+            {
+                // The heading is chosen by comparing array references, so any array that is
+                // neither the population nor the children is labelled as parents.
+                string s = pop == populacao ? "Population:\n" : pop == filhos ? "Children:\n" : "Parents:\n";
+
+                for (int i = 0; i < pop.Length; i++)
+                    s += pop[i].ToString() + "\n";
+
+                MessageBox.Show(s);
+            }
+
+            private void AvaliaCromossoma(CromossomaBinario cromossoma, out float somaValor, out float somaPesos, out float maxRacio)
+            {
+                float racio;
+
+                // All three outputs start at zero, so an empty chromosome evaluates to value 0,
+                // weight 0 and ratio 0.
+                somaValor = somaPesos = maxRacio = 0;
+                for (int i = 0; i < numeroObjectos; i++)
+                {
+                    if (cromossoma.Solucao[i])
+                    {
+                        somaPesos += objectos[i].Peso;
+                        somaValor += objectos[i].Valor;
+
+                        // calcula o w/p max
+                        racio = (float)objectos[i].Valor / (float)objectos[i].Peso;
+                        if (racio > maxRacio)
+                            maxRacio = racio;
+                    }
+                }
+            }
+
+            public void AvaliaPopulacao()
+            {
+                Avalia(Populacao);
+            }
+
+            public void AvaliaFilhos()
+            {
+                Avalia(Filhos);
+            }
+
+            /// <summary>
+            /// The repair and penalty modes are checked in a fixed order: penalty first, then
+            /// random repair, then ratio repair, then the plain rule that scores overweight
+            /// solutions as zero. If more than one flag is set, only the first of these is used.
+            /// </summary>
+            private void Avalia(CromossomaBinario[] populacao)
+            {
+                float soma = 0, val = 0, pesos=0, aux, racioMax;
+                for (int i = 0; i < populacao.Length; i++)
+                {
+                    AvaliaCromossoma(populacao[i], out soma, out pesos, out racioMax);
+
+                    // preenche a qualidade de acordo com a função de penalizacao
+                    if (penalizacao)
+                    {
+                        // The penalty is the best value/weight ratio among the chosen items times
+                        // the excess weight. For example, with capacity 10, weight 12, racioMax 2
+                        // and value 7, the penalty is 4 and the quality is 3.
+                        if (pesos > capacidadeMochila)
+                            val = racioMax * (pesos - capacidadeMochila);
+                        else
+                            val = 0;
+
+                        // para que o valor da soma nunca seja negativo
+                        if (val > soma)
+                            val = soma;
+
+                        populacao[i].Qualidade = soma - val;
+                    }
+
+                    // preenche a qualidade de acordo com a função de reparacao aleatoria
+                    else if (reparacaoAleatoria)
+                    {
+                        // "repara" o cromossoma ate ele eh viavel
+                        while (pesos > capacidadeMochila)
+                        {
+                            // gera um indice aleatorio 
+                            populacao[i].Solucao[r.Next(0, numeroObjectos)] = false;
+
+                            // recalcula o valor dos pesos
+                            AvaliaCromossoma(populacao[i], out soma, out pesos, out aux);
+                        }
+                        populacao[i].Qualidade = soma;
+                    }
+
+                    // preenche a qualidade de acordo com a função de reparacao MAX(w/p) hill climb
+                    else if (reparacaoRacio)
+                    {
+                        // "repara" o cromossoma ate ele eh viavel
+                        while (pesos > capacidadeMochila)
+                        {
+                            // iOut starts at 0 and the best ratio starts at -1, so the first
+                            // chosen item with a positive ratio always replaces them. The item
+                            // removed has the largest weight/value ratio. For example, items
+                            // (weight 4, value 2) and (weight 6, value 12) have ratios 2 and 0.5,
+                            // so the first item is dropped.
+                            int iOut = 0;
+                            // inicializa o maior racio abaixo de qualquer racio possivel
+                            int peso;
+                            float maxPeso = -1, racio;
+
+
+                            for (int j = 0; j < populacao[i].Solucao.Length; j++)
+                            {
+                                // encontra o maior peso dentre os objectos que estao na mochila (so 
+                                // estes podem ser retirados)
+                                if (populacao[i].Solucao[j])
+                                {
+                                    peso = objectos[j].Peso;
+
+                                    // se o racio do p/w eh maior do que o que ja havia se tiver
+                                    // procurado, actualiza a variavel que diz a posicao desse objecto
+                                    // e os valores do racio
+                                    racio = (float)peso / objectos[j].Valor;
+                                    if (racio > maxPeso)
+                                    {
+                                        iOut = j;
+                                        maxPeso = racio;
+                                    }
+                                }
+                            }
+                            // Exactly one item is removed per pass, then the weight is
+                            // recalculated. The while condition decides whether another pass is
+                            // needed.
+                            populacao[i].Solucao[iOut] = false;
+
+                            // recalcula o valor dos pesos
+                            AvaliaCromossoma(populacao[i], out soma, out pesos, out aux);
+                        }
+                        populacao[i].Qualidade = soma;
+                    }
+
+                    // se nao for viavel e nao tiver feito nenhuma relaxacao, as solucoes unfisible sao
+                    // colocadas como zero
+                    else
+                    {
+                        // With no penalty or repair selected, any solution over capacity scores 0,
+                        // so it is kept in the population but given the lowest quality.
+                        if (pesos > capacidadeMochila)
+                        {
+                            populacao[i].Qualidade = 0;
+                        }
+                        // se sim preenche a qualidade do cromossoma i com a soma dos seus valores
+                        else
+                        {
+                            populacao[i].Qualidade = soma;
+                        }
+                    }
+                }
+            }
+
+            public bool condicaoParagem()
+            {
+                // Stopping is true once the current generation reaches the configured count. For
+                // example, with 50 generations it first returns true at generation 50.
+                return geracaoActual < numeroGeracoes ? false : true;
+            }
+        }
+    }
+}
