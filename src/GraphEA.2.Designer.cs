@@ -505,6 +505,7 @@ namespace VALRERO
             this.radioButtonTSPMutacaoPorInversao.TabIndex = 59;
             this.radioButtonTSPMutacaoPorInversao.Text = "Inversion Mutation (size:)";
             this.radioButtonTSPMutacaoPorInversao.UseVisualStyleBackColor = true;
+            this.radioButtonTSPMutacaoPorInversao.CheckedChanged += new System.EventHandler(this.radioButtonTSPMutacaoPorInversao_CheckedChanged);
             // 
             // groupBoxTSPMutacaoPorInversao
             // 
@@ -552,6 +553,7 @@ namespace VALRERO
             this.radioButtonTSPMutacaoPorDeslocamento.TabStop = true;
             this.radioButtonTSPMutacaoPorDeslocamento.Text = "Displacement Mutation (size:)";
             this.radioButtonTSPMutacaoPorDeslocamento.UseVisualStyleBackColor = true;
+            this.radioButtonTSPMutacaoPorDeslocamento.CheckedChanged += new System.EventHandler(this.radioButtonTSPMutacaoPorDeslocamento_CheckedChanged);
             // 
             // groupBoxTSPMutacaoPorDeslocamento
             // 
@@ -597,6 +599,7 @@ namespace VALRERO
             this.radioButtonTSPMutacaoPorTroca.TabIndex = 56;
             this.radioButtonTSPMutacaoPorTroca.Text = "Swap Mutation (N. of swaps:)";
             this.radioButtonTSPMutacaoPorTroca.UseVisualStyleBackColor = true;
+            this.radioButtonTSPMutacaoPorTroca.CheckedChanged += new System.EventHandler(this.radioButtonTSPMutacaoPorTroca_CheckedChanged);
             // 
             // labelTSPProbabilidadeMutacaoActual
             // 

@@ -5,12 +5,9 @@ using Cromossomas;
 
 using SharpGL;
 using SharpGL.SceneGraph;
-using SharpGL.SceneGraph.Assets;
-using SharpGL.Shaders;
 using Troschuetz.Random;
 using Dalssoft.DiagramNet;
 using System.Drawing.Drawing2D;
-using WPFChart;
 using ZedGraph;
 using System.Reflection.Emit;
 
@@ -789,6 +786,7 @@ namespace VALRERO
             this.radioButtonRealMutacaoNaoUniforme.TabStop = true;
             this.radioButtonRealMutacaoNaoUniforme.Text = "Non-uniform Mutation (degree):";
             this.radioButtonRealMutacaoNaoUniforme.UseVisualStyleBackColor = true;
+            this.radioButtonRealMutacaoNaoUniforme.CheckedChanged += new System.EventHandler(this.radioButtonRealMutacaoNaoUniforme_CheckedChanged);
             // 
             // groupBoxRealMutacaoNaoUniforme
             // 
@@ -834,6 +832,7 @@ namespace VALRERO
             this.radioButtonRealMutacaoExponencial.TabIndex = 65;
             this.radioButtonRealMutacaoExponencial.Text = "Exponential Mutation (exp.:)";
             this.radioButtonRealMutacaoExponencial.UseVisualStyleBackColor = true;
+            this.radioButtonRealMutacaoExponencial.CheckedChanged += new System.EventHandler(this.radioButtonRealMutacaoExponencial_CheckedChanged);
             // 
             // groupBoxRealMutacaoExponencial
             // 

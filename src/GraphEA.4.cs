@@ -9,9 +9,7 @@ using System.IO;
 using System.Globalization;
 using System.Diagnostics.Contracts;
 using ZedGraph;
-using msdnmag.Cromossomas;
 using SharpGL;
-using msdnmag;
 using System.Linq;
 namespace VALRERO { 
 	public partial class GraphEA : Form {

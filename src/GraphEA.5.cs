@@ -8,16 +8,10 @@ using System.Threading;
 
 #region Imports para a parte do diagrama dos nós
 using Dalssoft.DiagramNet;
-using Dalssoft.DiagramNet.ArrowStrategy;
-using Dalssoft.DiagramNet.Printing;
 #endregion
 
 
-using Zedraph_Example;
-using InfoGenetic;
 using SharpGL.SceneGraph;
-using SharpGL.SceneGraph.Lighting;
-using GeneticProg.CsvHelper;
 using Troschuetz.Random;
 
 namespace VALRERO

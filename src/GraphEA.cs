@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Cromossomas;
 using SharpGL;
-using SharpGL.Enumerations;
 using SharpGL.SceneGraph;
 using ZedGraph;
 using System.Security;

@@ -1,5 +1,4 @@
 using System;
-using WPFChart;
 using Cromossomas;
 
 namespace VALRERO
