@@ -494,10 +494,9 @@ namespace VALRERO
                                 this.trackBarKSPTamanhoElitismo.Maximum = ksp.TamanhoPopulacao;
 
                                 // Skips characters up to the first digit, so any text between the
-                                // header and the object list is ignored. At end of file Peek
-                                // returns -1, which is not a digit, so the loop would not stop
-                                // there.
-                                while (!Char.IsDigit((char)tr.Peek()))
+                                // header and the object list is ignored. It stops at the end of the
+                                // file too, and the missing object lines then land in the catch.
+                                while (tr.Peek() >= 0 && !Char.IsDigit((char)tr.Peek()))
                                 {
                                     tr.Read(); //SALTA LINHA
                                 }

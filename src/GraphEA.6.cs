@@ -849,7 +849,7 @@ namespace VALRERO
 
                     // vai buscar os objectos e os valores
                     // avanca o cursor ate encontrar um numero no 'ReadLine'
-                    while (!char.IsDigit((char)fich.Peek()))
+                    while (fich.Peek() >= 0 && !char.IsDigit((char)fich.Peek()))
                         fich.Read();
 
                     // inicializa o vector de objectos

@@ -5,71 +5,76 @@ using System.Windows.Forms;
 using Xunit;
 using Janela = VALRERO.GraphEA;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GraphEA.Tests
 {
     /// <summary>
-    /// Corre a janela principal como Main a corre, no seu próprio ciclo de mensagens, e dá acesso
-    /// aos seus membros privados.
+    /// Abre a janela principal como Main a abre, num único fio de interface com o seu ciclo de
+    /// mensagens (o Windows Forms do Mono quer um só), e dá acesso aos seus membros privados.
     /// </summary>
-    static class Programa
+    sealed class Programa : IDisposable
     {
-        /// <summary>
-        /// Constrói GraphEA, chama aoMostrar quando a janela aparece e fecha-a quando terminou
-        /// devolve true (ou ao fim do tempo, e então falha).
-        /// </summary>
-        public static void Corre(Action<Janela> aoMostrar, Func<Janela, bool> terminou, int segundos = 120)
+        private static readonly Control interface_ = CriaFioDeInterface();
+        private readonly Janela janela;
+
+        private static Control CriaFioDeInterface()
         {
-            Exception erro = null;
-            bool acabou = false;
+            Control controlo = null;
+            ManualResetEvent pronto = new ManualResetEvent(false);
             Thread fio = new Thread(() =>
             {
-                try
-                {
-                    Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
-                    Janela janela = new Janela();
-                    DateTime limite = DateTime.Now.AddSeconds(segundos);
-                    System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer { Interval = 50 };
-                    relogio.Tick += (s, e) =>
-                    {
-                        try
-                        {
-                            acabou = terminou(janela);
-                        }
-                        catch (Exception ex)
-                        {
-                            erro = ex;
-                        }
-                        if (acabou || erro != null || DateTime.Now > limite)
-                        {
-                            relogio.Stop();
-                            janela.Close();
-                        }
-                    };
-                    janela.Shown += (s, e) =>
-                    {
-                        try
-                        {
-                            aoMostrar(janela);
-                        }
-                        catch (Exception ex)
-                        {
-                            erro = ex;
-                        }
-                        relogio.Start();
-                    };
-                    Application.Run(janela);
-                }
-                catch (Exception ex)
-                {
-                    erro = erro ?? ex;
-                }
+                controlo = new Control();
+                controlo.CreateControl();
+                pronto.Set();
+                Application.Run();
             });
+            fio.IsBackground = true;
             fio.SetApartmentState(ApartmentState.STA);
             fio.Start();
-            fio.Join();
-            if (erro != null)
-                throw new Exception("The window failed", erro);
-            Assert.True(acabou, "The window did not finish in " + segundos + " s");
+            pronto.WaitOne();
+            return controlo;
+        }
+
+        public Programa()
+        {
+            janela = (Janela)interface_.Invoke(new Func<Janela>(() =>
+            {
+                Janela nova = new Janela();
+                nova.Show();
+                return nova;
+            }));
+        }
+
+        /// <summary>
+        /// Corre a acção no fio da interface, como um evento da janela.
+        /// </summary>
+        public T Na<T>(Func<Janela, T> accao)
+        {
+            return (T)interface_.Invoke(new Func<T>(() => accao(janela)));
+        }
+
+        public void Na(Action<Janela> accao)
+        {
+            Na(j => { accao(j); return 0; });
+        }
+
+        /// <summary>
+        /// Espera, com a interface livre, até que a condição se cumpra.
+        /// </summary>
+        public void Espera(Func<Janela, bool> condicao, int segundos = 60)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (!Na(condicao))
+            {
+                Assert.True(DateTime.Now < limite, "The window did not get there in " + segundos + " s");
+                Thread.Sleep(50);
+            }
+        }
+
+        public void Dispose()
+        {
+            Na(j => j.Close());
         }
 
         public static T Campo<T>(object objecto, string nome)
