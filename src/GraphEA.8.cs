@@ -39,6 +39,21 @@ namespace VALRERO
         #endregion
 
         /// <summary>
+        /// O ZedGraphControl cria a sua janela logo no construtor; sob o Mono, um gráfico que fica
+        /// escondido antes de a janela principal aparecer (o do TSP e o do Real) nunca mais se vê.
+        /// Voltar a pô-los no painel depois de este ter a sua janela resolve.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            foreach (ZedGraphControl grafico in new[] { graficoTSP, graficoReal })
+            {
+                panel2.Controls.Remove(grafico);
+                panel2.Controls.Add(grafico);
+            }
+            base.OnLoad(e);
+        }
+
+        /// <summary>
         /// Escreve os pontos da curva, um "x y" por linha, com '.' como separador decimal.
         /// </summary>
         private void gravaDados(TextWriter writer, LineItem curva)
