@@ -6,6 +6,7 @@ using Cromossomas;
 using Xunit;
 using ZedGraph;
 using Janela = VALRERO.GraphEA;
+using Label = System.Windows.Forms.Label;
 
 namespace GraphEA.Tests
 {
@@ -92,6 +93,31 @@ namespace GraphEA.Tests
                 Assert.Equal(60, melhor.Points.Count);
                 for (int i = 1; i < melhor.Points.Count; i++)
                     Assert.True(melhor.Points[i].Y >= melhor.Points[i - 1].Y);
+            }
+        }
+
+        [Fact]
+        public void WhilePausedAClickOnThe3DViewOpensTheChromosomeViewer()
+        {
+            using (Programa programa = new Programa())
+            {
+                Joga(programa, 100000, 90);
+                programa.Espera(janela => Programa.Campo<LineItem>(janela, "curvaMelhorKSP").Points.Count > 2);
+                programa.Na(janela =>
+                {
+                    Programa.Chama(janela, "panelKSPPlayPause_MouseUp", janela, Programa.Clique());
+                    Programa.Chama(janela, "janelaOpenGLKSP_MouseDown", janela, Programa.Clique(200, 150));
+                    VALRERO.VisualizadorCromossomas visualizador = Application.OpenForms.OfType<VALRERO.VisualizadorCromossomas>().Single();
+                    Assert.Equal("Crossover with 1 cutoff point(s)", Programa.Campo<Label>(visualizador, "labelOperadorRecombinacao").Text);
+                    Assert.Equal("Binary Mutation", Programa.Campo<Label>(visualizador, "labelOperadorMutacao").Text);
+                    Assert.StartsWith("The chromosome was", Programa.Campo<Label>(visualizador, "labelFoiMutado").Text);
+                    Assert.StartsWith("Quality: ", Programa.Campo<Label>(visualizador, "labelQualidadeMutado").Text);
+                    Programa.Campo<CheckBox>(visualizador, "checkBoxVisualizarAlteracoes").Checked = false;
+                    Programa.Campo<Button>(visualizador, "buttonOk").PerformClick();
+                    Assert.Empty(Application.OpenForms.OfType<VALRERO.VisualizadorCromossomas>());
+                    Programa.Chama(janela, "panelKSPStop_MouseUp", janela, Programa.Clique());
+                });
+                programa.Espera(Terminou);
             }
         }
 

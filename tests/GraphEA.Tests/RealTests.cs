@@ -7,6 +7,7 @@ using WPFChart3D;
 using Xunit;
 using ZedGraph;
 using Janela = VALRERO.GraphEA;
+using Label = System.Windows.Forms.Label;
 
 namespace GraphEA.Tests
 {
@@ -43,6 +44,28 @@ namespace GraphEA.Tests
                     double[] ponto = (double[])((object[])grafico.Content)[1];
                     Assert.Equal(melhorSempre.Points[24].Y, ponto[2], 6);
                 });
+            }
+        }
+
+        [Fact]
+        public void WhilePausedAClickOnThe3DViewOpensTheViewerOfARealChromosome()
+        {
+            using (Programa programa = new Programa())
+            {
+                programa.Na(janela => Programa.Chama(janela, "panelRealPlayPause_MouseUp", janela, Programa.Clique()));
+                programa.Espera(janela => Programa.Campo<LineItem>(janela, "curvaMediaReal").Points.Count > 2);
+                programa.Na(janela =>
+                {
+                    Programa.Chama(janela, "panelRealPlayPause_MouseUp", janela, Programa.Clique());
+                    Programa.Chama(janela, "janelaOpenGLReal_MouseDown", janela, Programa.Clique(200, 150));
+                    Form visualizador = Application.OpenForms.OfType<VALRERO.VisualizadorCromossomas>().Single();
+                    Assert.Equal("Whole Arithmetic Crossover", Programa.Campo<Label>(visualizador, "labelOperadorRecombinacao").Text);
+                    Assert.Equal("Non-uniform Mutation", Programa.Campo<Label>(visualizador, "labelOperadorMutacao").Text);
+                    Assert.StartsWith("Quality: ", Programa.Campo<Label>(visualizador, "labelQualidadeMutado").Text);
+                    visualizador.Close();
+                    Programa.Chama(janela, "panelRealStop_MouseUp", janela, Programa.Clique());
+                });
+                programa.Espera(Terminou);
             }
         }
 
