@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -61,8 +62,10 @@ namespace GraphEA.Tests
         }
 
         [Fact]
-        public void CitiesAddedAndRemovedDuringAPausedRunAreTakenIn()
+        public void CitiesAddedRemovedAndMovedDuringAPausedRunAreTakenIn()
         {
+            BaseElement movida = null;
+            float antes = 0;
             using (Programa programa = new Programa())
             {
                 Joga(programa, 6, 40, 90);
@@ -78,10 +81,16 @@ namespace GraphEA.Tests
 
                     Programa.Chama(janela, "mudaEstadoDiagramaParaAlterar");
                     BaseElement primeira = diagrama.Document.Elements[0];
-                    MouseEventArgs clique = Programa.Clique(primeira.Location.X + primeira.Size.Width / 2, primeira.Location.Y + primeira.Size.Height / 2);
-                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(diagrama, new object[] { clique });
+                    Rato(diagrama, "OnMouseDown", primeira.Location.X + primeira.Size.Width / 2, primeira.Location.Y + primeira.Size.Height / 2);
                     Programa.Chama(janela, "buttonTSPDiagramaCidadesRemoverSeleccionadas_Click", janela, EventArgs.Empty);
                     Assert.Equal(6, diagrama.Document.Elements.Count);
+
+                    movida = diagrama.Document.Elements[0];
+                    antes = tsp.Coordenadas.First(c => c.ElipseNode == movida).X;
+                    Point centro = new Point(movida.Location.X + movida.Size.Width / 2, movida.Location.Y + movida.Size.Height / 2);
+                    Rato(diagrama, "OnMouseDown", centro.X, centro.Y);
+                    Rato(diagrama, "OnMouseMove", centro.X + 60, centro.Y + 10);
+                    Rato(diagrama, "OnMouseUp", centro.X + 60, centro.Y + 10);
                     Programa.Chama(janela, "panelTSPPlayPause_MouseUp", janela, Programa.Clique());
                 });
                 programa.Espera(Terminou);
@@ -91,8 +100,17 @@ namespace GraphEA.Tests
                     Assert.Equal(6, tsp.NumeroCidades);
                     Assert.Equal(6, tsp.Coordenadas.Length);
                     EPermutacao(Programa.Campo<CromossomaPermutacoes>(janela, "melhorSempreTSP").Solucao, 6);
+                    Assert.True(tsp.Coordenadas.First(c => c.ElipseNode == movida).X > antes);
                 });
             }
+        }
+
+        /// <summary>
+        /// O rato no diagrama, como o utilizador o usa.
+        /// </summary>
+        private static void Rato(Designer diagrama, string evento, int x, int y)
+        {
+            typeof(Designer).GetMethod(evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(diagrama, new object[] { Programa.Clique(x, y) });
         }
 
         [Fact]
