@@ -28,5 +28,29 @@ namespace GraphEA.Tests
                 });
             }
         }
+
+        [Fact]
+        public void ChoosingAMutationReachesTheAlgorithm()
+        {
+            using (Programa programa = new Programa())
+            {
+                programa.Na(janela =>
+                {
+                    Janela.TSP tsp = Programa.Campo<Janela.TSP>(janela, "tsp");
+                    Programa.Campo<RadioButton>(janela, "radioButtonTSPMutacaoPorTroca").Checked = true;
+                    Assert.Equal(new[] { false, true, false }, new[] { tsp.SetMutacaoPorDeslocamento, tsp.SetMutacaoPorTroca, tsp.SetMutacaoPorInversao });
+                    Programa.Campo<RadioButton>(janela, "radioButtonTSPMutacaoPorInversao").Checked = true;
+                    Assert.Equal(new[] { false, false, true }, new[] { tsp.SetMutacaoPorDeslocamento, tsp.SetMutacaoPorTroca, tsp.SetMutacaoPorInversao });
+                    Programa.Campo<RadioButton>(janela, "radioButtonTSPMutacaoPorDeslocamento").Checked = true;
+                    Assert.Equal(new[] { true, false, false }, new[] { tsp.SetMutacaoPorDeslocamento, tsp.SetMutacaoPorTroca, tsp.SetMutacaoPorInversao });
+
+                    Janela.Real real = Programa.Campo<Janela.Real>(janela, "real");
+                    Programa.Campo<RadioButton>(janela, "radioButtonRealMutacaoExponencial").Checked = true;
+                    Assert.Equal(new[] { false, true }, new[] { real.SetMutacaoNaoUniforme, real.SetMutacaoExponencial });
+                    Programa.Campo<RadioButton>(janela, "radioButtonRealMutacaoNaoUniforme").Checked = true;
+                    Assert.Equal(new[] { true, false }, new[] { real.SetMutacaoNaoUniforme, real.SetMutacaoExponencial });
+                });
+            }
+        }
     }
 }
