@@ -103,9 +103,10 @@ namespace GraphEA.Tests
             {
                 Joga(programa, 100000, 90);
                 programa.Espera(janela => Programa.Campo<LineItem>(janela, "curvaMelhorKSP").Points.Count > 2);
+                programa.Na(janela => Programa.Chama(janela, "panelKSPPlayPause_MouseUp", janela, Programa.Clique()));
+                Thread.Sleep(500);
                 programa.Na(janela =>
                 {
-                    Programa.Chama(janela, "panelKSPPlayPause_MouseUp", janela, Programa.Clique());
                     Programa.Chama(janela, "janelaOpenGLKSP_MouseDown", janela, Programa.Clique(200, 150));
                     VALRERO.VisualizadorCromossomas visualizador = Application.OpenForms.OfType<VALRERO.VisualizadorCromossomas>().Single();
                     Assert.Equal("Crossover with 1 cutoff point(s)", Programa.Campo<Label>(visualizador, "labelOperadorRecombinacao").Text);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Cromossomas;
 using WPFChart3D;
@@ -54,9 +55,10 @@ namespace GraphEA.Tests
             {
                 programa.Na(janela => Programa.Chama(janela, "panelRealPlayPause_MouseUp", janela, Programa.Clique()));
                 programa.Espera(janela => Programa.Campo<LineItem>(janela, "curvaMediaReal").Points.Count > 2);
+                programa.Na(janela => Programa.Chama(janela, "panelRealPlayPause_MouseUp", janela, Programa.Clique()));
+                Thread.Sleep(500);
                 programa.Na(janela =>
                 {
-                    Programa.Chama(janela, "panelRealPlayPause_MouseUp", janela, Programa.Clique());
                     Programa.Chama(janela, "janelaOpenGLReal_MouseDown", janela, Programa.Clique(200, 150));
                     Form visualizador = Application.OpenForms.OfType<VALRERO.VisualizadorCromossomas>().Single();
                     Assert.Equal("Whole Arithmetic Crossover", Programa.Campo<Label>(visualizador, "labelOperadorRecombinacao").Text);

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Cromossomas;
 using Dalssoft.DiagramNet;
@@ -70,11 +71,12 @@ namespace GraphEA.Tests
             {
                 Joga(programa, 6, 40, 90);
                 programa.Espera(janela => Programa.Campo<LineItem>(janela, "curvaMediaTSP").Points.Count >= 3);
+                programa.Na(janela => Programa.Chama(janela, "panelTSPPlayPause_MouseUp", janela, Programa.Clique()));
+                Thread.Sleep(500);
                 programa.Na(janela =>
                 {
                     Janela.TSP tsp = Programa.Campo<Janela.TSP>(janela, "tsp");
                     Designer diagrama = Programa.Campo<Designer>(janela, "diagramaCidadesTSP");
-                    Programa.Chama(janela, "panelTSPPlayPause_MouseUp", janela, Programa.Clique());
                     Programa.Chama(janela, "diagramaCidadesTSP_MouseDown", diagrama, Programa.Clique(30, 40));
                     Assert.Equal(7, tsp.NumeroCidades);
                     Assert.All(tsp.Populacao, c => EPermutacao(c.Solucao, 7));
