@@ -29,7 +29,7 @@ namespace VALRERO
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "GraphEA";
             this.Show();
-            this.Refresh();
+            Application.DoEvents();
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace VALRERO
         public void ActualizaBarraDeProgresso(float progresso)
         {
             this.barraDeProgresso.Value = (int)(progresso * this.barraDeProgresso.Maximum);
-            this.Refresh();
+            Application.DoEvents();
         }
 
         public void FechaJanela()
