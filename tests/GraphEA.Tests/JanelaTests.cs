@@ -1,3 +1,5 @@
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 using ZedGraph;
@@ -49,6 +51,33 @@ namespace GraphEA.Tests
                     Assert.Equal(new[] { false, true }, new[] { real.SetMutacaoNaoUniforme, real.SetMutacaoExponencial });
                     Programa.Campo<RadioButton>(janela, "radioButtonRealMutacaoNaoUniforme").Checked = true;
                     Assert.Equal(new[] { true, false }, new[] { real.SetMutacaoNaoUniforme, real.SetMutacaoExponencial });
+                });
+            }
+        }
+
+        [Fact]
+        public void HelpAboutAndExitFromTheMenu()
+        {
+            using (Programa programa = new Programa())
+            {
+                programa.Na(janela =>
+                {
+                    MenuItem ajuda = janela.Menu.MenuItems.Cast<MenuItem>().Single(item => item.Text == "&Help");
+                    ajuda.MenuItems.Cast<MenuItem>().Single(item => item.Text == "The Knapsack Problem").PerformClick();
+                    VALRERO.Browser browser = Application.OpenForms.OfType<VALRERO.Browser>().Single();
+                    Assert.True(browser.Visible);
+                    browser.Close();
+                    string ficheiro = Path.Combine(Path.GetDirectoryName(new System.Uri(typeof(Janela).Assembly.CodeBase).LocalPath), "Information", "Information.html");
+                    Assert.Contains("id=\"KSP\"", File.ReadAllText(ficheiro));
+
+                    ajuda.MenuItems.Cast<MenuItem>().Single(item => item.Text == "&About...").PerformClick();
+                    VALRERO.Sobre sobre = Application.OpenForms.OfType<VALRERO.Sobre>().Single();
+                    Assert.True(sobre.Visible);
+                    sobre.Close();
+
+                    MenuItem ficheiroMenu = janela.Menu.MenuItems.Cast<MenuItem>().Single(item => item.Text == "&File");
+                    ficheiroMenu.MenuItems.Cast<MenuItem>().Single(item => item.Text == "E&xit").PerformClick();
+                    Assert.True(janela.IsDisposed);
                 });
             }
         }
