@@ -62,21 +62,20 @@ namespace GraphEA.Tests
             {
                 programa.Na(janela =>
                 {
-                    MenuItem ajuda = janela.Menu.MenuItems.Cast<MenuItem>().Single(item => item.Text == "&Help");
-                    ajuda.MenuItems.Cast<MenuItem>().Single(item => item.Text == "The Knapsack Problem").PerformClick();
+                    MenuItem Item(Menu menu, string texto) => menu.MenuItems.Cast<MenuItem>().Single(item => item.Text == texto);
+                    Item(Item(janela.Menu, "&Help"), "The Knapsack Problem").PerformClick();
                     VALRERO.Browser browser = Application.OpenForms.OfType<VALRERO.Browser>().Single();
                     Assert.True(browser.Visible);
                     browser.Close();
                     string ficheiro = Path.Combine(Path.GetDirectoryName(new System.Uri(typeof(Janela).Assembly.CodeBase).LocalPath), "Information", "Information.html");
                     Assert.Contains("id=\"KSP\"", File.ReadAllText(ficheiro));
 
-                    ajuda.MenuItems.Cast<MenuItem>().Single(item => item.Text == "&About...").PerformClick();
+                    Item(Item(janela.Menu, "&Help"), "&About...").PerformClick();
                     VALRERO.Sobre sobre = Application.OpenForms.OfType<VALRERO.Sobre>().Single();
                     Assert.True(sobre.Visible);
                     sobre.Close();
 
-                    MenuItem ficheiroMenu = janela.Menu.MenuItems.Cast<MenuItem>().Single(item => item.Text == "&File");
-                    ficheiroMenu.MenuItems.Cast<MenuItem>().Single(item => item.Text == "E&xit").PerformClick();
+                    Item(Item(janela.Menu, "&File"), "E&xit").PerformClick();
                     Assert.True(janela.IsDisposed);
                 });
             }
