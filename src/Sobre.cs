@@ -21,7 +21,6 @@ namespace VALRERO
             labelDescricao.Size = new Size(336, 60);
             labelDescricao.Text = "Genetic algorithms shown at work on three problems: the knapsack problem, "
                 + "the travelling salesman problem and function optimization.";
-            buttonOk.DialogResult = DialogResult.OK;
             buttonOk.Location = new Point(273, 110);
             buttonOk.Text = "OK";
             buttonOk.Click += (sender, e) => this.Close();
