@@ -726,12 +726,6 @@ namespace VALRERO
             this.backgroundWorkerKSP.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
             this.backgroundWorkerKSP.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerKSP_RunWorkerCompleted);
             // 
-            // backgroundWorkerReal
-            // 
-            this.backgroundWorkerReal.WorkerSupportsCancellation = true;
-            this.backgroundWorkerReal.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerReal_DoWork);
-            this.backgroundWorkerReal.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerReal_RunWorkerCompleted);
-            // 
             // menu
             // 
             this.menu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {

@@ -388,7 +388,7 @@ namespace VALRERO
          */
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            System.Threading.Thread.CurrentThread.Name = "WorkerKSP";
+            if (System.Threading.Thread.CurrentThread.Name == null) System.Threading.Thread.CurrentThread.Name = "WorkerKSP";
             ExecutaKSP();
         }
 
@@ -408,6 +408,8 @@ namespace VALRERO
             // reset do botao play/pause
             ksp.Pausa = true;
             ksp.EmExecucao = false;
+            if (e.Error != null)
+                MessageBox.Show(e.Error.Message, "Error");
         }
 
         #endregion
@@ -553,11 +555,14 @@ namespace VALRERO
 
         public void ExecutaKSP()
         {        
-            curvaMediaKSP.Clear();
-            curvaMelhorKSP.Clear();
-            curvaMelhorSempreKSP.Clear();
-            graficoKSP.AxisChange();
-            graficoKSP.Invalidate();
+            graficoKSP.Invoke(new MethodInvoker(delegate
+            {
+                curvaMediaKSP.Clear();
+                curvaMelhorKSP.Clear();
+                curvaMelhorSempreKSP.Clear();
+                graficoKSP.AxisChange();
+                graficoKSP.Invalidate();
+            }));
 
             float mediaQuality;
             Cromossomas.CromossomaBinario melhor = null;
@@ -585,11 +590,14 @@ namespace VALRERO
             // before returning.
             if (backgroundWorkerKSP.CancellationPending)
             {
-                curvaMediaKSP.Clear();
-                curvaMelhorKSP.Clear();
-                curvaMelhorSempreKSP.Clear();
-                graficoKSP.AxisChange();
-                graficoKSP.Invalidate();
+                graficoKSP.Invoke(new MethodInvoker(delegate
+                {
+                    curvaMediaKSP.Clear();
+                    curvaMelhorKSP.Clear();
+                    curvaMelhorSempreKSP.Clear();
+                    graficoKSP.AxisChange();
+                    graficoKSP.Invalidate();
+                }));
                 janelaOpenGLKSP.Invoke(new Actualiza3DKSPCallback(Actualiza3DKSP), new object[] { 0.0f, 0.0f, true });
                 return;
             }

@@ -86,7 +86,7 @@ namespace VALRERO {
 		}
 
 		private void backgroundWorkerTSP_DoWork(object sender, DoWorkEventArgs e) {
-			Thread.CurrentThread.Name = "WorkerTSP";
+			if (Thread.CurrentThread.Name == null) Thread.CurrentThread.Name = "WorkerTSP";
 			this.ExecutaTSP();
 		}
 
@@ -102,6 +102,7 @@ namespace VALRERO {
 			tsp.Pausa = true;
 			tsp.EmExecucao = false;
 			buttonTSPDiagramaCidadesRemoverTudo.Enabled = true;
+			if (e.Error != null) MessageBox.Show(e.Error.Message, "Error");
 		}
 
 		private void radioButtonTSPRecombinacaoPorOrdem_CheckedChanged(object sender, EventArgs e) {
@@ -378,7 +379,9 @@ namespace VALRERO {
 		}
 
 		public void ExecutaTSP() {
-			curvaMediaTSP.Clear(); curvaMelhorTSP.Clear(); curvaMelhorSempreTSP.Clear(); graficoTSP.AxisChange(); graficoTSP.Invalidate();
+			graficoTSP.Invoke(new MethodInvoker(delegate {
+				curvaMediaTSP.Clear(); curvaMelhorTSP.Clear(); curvaMelhorSempreTSP.Clear(); graficoTSP.AxisChange(); graficoTSP.Invalidate();
+			}));
 			diagramaCidadesTSP.NosAdicionados.Clear();
 			diagramaCidadesTSP.PosicoesCidadesAdicionadasPixeis.Clear();
 			diagramaCidadesTSP.AdicionouCidades = false;
@@ -405,8 +408,10 @@ namespace VALRERO {
 
 			while (tsp.condicaoParagem() == false) {
 				if (backgroundWorkerTSP.CancellationPending) {
-					curvaMediaTSP.Clear(); curvaMelhorTSP.Clear(); curvaMelhorSempreTSP.Clear(); graficoTSP.AxisChange();
-					graficoTSP.Invalidate();
+					graficoTSP.Invoke(new MethodInvoker(delegate {
+						curvaMediaTSP.Clear(); curvaMelhorTSP.Clear(); curvaMelhorSempreTSP.Clear(); graficoTSP.AxisChange();
+						graficoTSP.Invalidate();
+					}));
 					diagramaCidadesTSP.NosAdicionados.Clear();
 					diagramaCidadesTSP.PosicoesCidadesAdicionadasPixeis.Clear();
 					diagramaCidadesTSP.AdicionouCidades = false;

@@ -157,6 +157,7 @@ namespace VALRERO
 
      private void backgroundWorkerReal_DoWork(object sender, DoWorkEventArgs e)
      {
+     if(Thread.CurrentThread.Name == null)
      Thread.CurrentThread.Name = "WorkerReal";
 
      ExecutaReal();
@@ -182,6 +183,9 @@ namespace VALRERO
      real.Pausa = true;
      real.EmExecucao = false;
      desbloqueiaFuncoes(true);
+
+     if(e.Error != null)
+     MessageBox.Show(e.Error.Message, "Error");
 
      }//private void backgroundWorkerReal_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 
@@ -317,16 +321,19 @@ namespace VALRERO
    
     /// <summary>
     /// The main loop of the real-valued algorithm, run on the backgroundWorkerReal thread. Controls
-    /// are touched through Invoke, except for the chart curves.
+    /// and the chart curves are touched through Invoke.
     /// </summary>
     public void ExecutaReal()
     {
      //Limpa as curvas do grafico
-     this.curvaMediaReal.Clear();
-     this.curvaMelhorReal.Clear();
-     this.curvaMelhorSempreReal.Clear();    
-     this.graficoReal.AxisChange();  
-     this.graficoReal.Invalidate();
+     this.graficoReal.Invoke(new MethodInvoker(delegate
+     {
+      this.curvaMediaReal.Clear();
+      this.curvaMelhorReal.Clear();
+      this.curvaMelhorSempreReal.Clear();    
+      this.graficoReal.AxisChange();  
+      this.graficoReal.Invalidate();
+     }));
 
      double media;
      CromossomaReal melhorSempre = null;
@@ -346,7 +353,7 @@ namespace VALRERO
      real.AvaliaPopulacao();
      real.Melhor(real.Populacao, ref melhorSempre, ref melhor, out media);
 
-     if(!this.backgroundWorkerKSP.CancellationPending)
+     if(!this.backgroundWorkerReal.CancellationPending)
       this.graficoReal.Invoke(new RealActualizaGraficoCallback(RealActualizaGrafico), new object[] { real.GeracaoActual,  melhorSempre.Qualidade , melhor.Qualidade, media } );
        
 
@@ -363,11 +370,14 @@ namespace VALRERO
        // method returns. RunWorkerCompleted then resets the state.
        if(backgroundWorkerReal.CancellationPending == true)
        {
-        this.curvaMediaReal.Clear();
-        this.curvaMelhorReal.Clear();
-        this.curvaMelhorSempreReal.Clear();    
-        this.graficoReal.AxisChange();  
-        this.graficoReal.Invalidate();
+        this.graficoReal.Invoke(new MethodInvoker(delegate
+        {
+         this.curvaMediaReal.Clear();
+         this.curvaMelhorReal.Clear();
+         this.curvaMelhorSempreReal.Clear();    
+         this.graficoReal.AxisChange();  
+         this.graficoReal.Invalidate();
+        }));
 
         this.graficoReal.Invoke(new WPFChart3D.Grafico.TestSurfacePlotCallBack(grafico3D.TestSurfacePlot), new object []{false} );
 

@@ -20,6 +20,8 @@ namespace GraphEA.Tests
 
         private static Control CriaFioDeInterface()
         {
+            // Como sob um depurador no Windows: um controlo tocado fora do fio que o criou lança.
+            Control.CheckForIllegalCrossThreadCalls = true;
             Control controlo = null;
             ManualResetEvent pronto = new ManualResetEvent(false);
             Thread fio = new Thread(() =>

@@ -32,7 +32,14 @@ namespace GraphEA.Tests
                     Programa.Campo<TrackBar>(janela, "trackBarRealVelocidade").Value = 100;
                     Programa.Chama(janela, "panelRealPlayPause_MouseUp", janela, Programa.Clique());
                 });
-                programa.Espera(Terminou);
+                int visto = 0;
+                programa.Espera(janela =>
+                {
+                    int pontos = Programa.Campo<LineItem>(janela, "curvaMediaReal").Points.Count;
+                    Assert.True(pontos >= visto, "The run started again from the first generation");
+                    visto = pontos;
+                    return Terminou(janela);
+                });
                 programa.Na(janela =>
                 {
                     Assert.Equal(25, Programa.Campo<LineItem>(janela, "curvaMediaReal").Points.Count);
