@@ -490,10 +490,14 @@ namespace VALRERO
                                 // objects allow at most 5.
                                 this.trackBarKSPPontosCorte.Maximum = ksp.NumeroObjectos/4;
                                 this.trackBarKSPTamanhoTorneio.Maximum = ksp.TamanhoPopulacao;
+                                ksp.TamanhoTorneio = Math.Min(ksp.TamanhoTorneio, ksp.TamanhoPopulacao);
+                                this.labelKSPTamanhoTorneioActualActual.Text = ksp.TamanhoTorneio.ToString();
                                 this.buttonKSPTamanhoPopulacaoOk.BackColor = System.Drawing.Color.LightGreen;
                                 this.buttonKSPNumeroGeracoesOk.BackColor = System.Drawing.Color.LightGreen;
                                 buttonKSPTamanhoPopulacaoOk.Enabled = buttonKSPNumeroGeracoesOk.Enabled = false;
                                 this.trackBarKSPTamanhoElitismo.Maximum = ksp.TamanhoPopulacao;
+                                ksp.TamanhoElitismo = Math.Min(ksp.TamanhoElitismo, ksp.TamanhoPopulacao);
+                                this.labelKSPTamanhoElitismoActual.Text = ksp.TamanhoElitismo.ToString();
 
                                 // Skips characters up to the first digit, so any text between the
                                 // header and the object list is ignored. It stops at the end of the
@@ -506,9 +510,9 @@ namespace VALRERO
                                 ksp.Objectos = new Objecto[ksp.NumeroObjectos];
                                 for (int i = 0; i < ksp.NumeroObjectos; i++)
                                 {
-                                    // Each object line holds two numbers separated by a space or
-                                    // tab; TryParse leaves 0 on a bad field instead of throwing.
-                                    string[] s = tr.ReadLine().Split(' ', '\t');
+                                    // Each object line holds two numbers separated by spaces or
+                                    // tabs; TryParse leaves 0 on a bad field instead of throwing.
+                                    string[] s = tr.ReadLine().Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                                     Int32.TryParse(s[0], out obj);
                                     Int32.TryParse(s[1], out cap);
                                     ksp.Objectos[i] = new Objecto(obj, cap);
@@ -614,7 +618,8 @@ namespace VALRERO
                 ksp.Ordena(ksp.Populacao, false);
                 ksp.Ordena(ksp.Filhos, true);
                 // Assumes TamanhoElitismo does not exceed the population size; the population OK
-                // button and the elitism track bar maximum keep it within that bound.
+                // button, the file loader and the elitism track bar maximum keep it within that
+                // bound.
                 for (int t = 0; t < ksp.TamanhoElitismo; t++)
                 {
                     if (!(ksp.Populacao[t].Qualidade > ksp.Filhos[t].Qualidade)) {

@@ -843,6 +843,8 @@ namespace VALRERO
                     probabilidadeRecombinacao = float.Parse(fich.ReadLine().Split(':')[1], CultureInfo.InvariantCulture);
                     numeroGeracoes = Int32.Parse(fich.ReadLine().Split(':')[1]);
                     numeroObjectos = Int32.Parse(fich.ReadLine().Split(':')[1]);
+                    tamanhoTorneio = Math.Min(tamanhoTorneio, tamanhoPopulacao);
+                    tamanhoElitismo = Math.Min(tamanhoElitismo, tamanhoPopulacao);
 
                     // este eh a "knapsackCapacity" do KSPlib
                     capacidadeMochila = Int32.Parse(fich.ReadLine().Split(':')[1]);
@@ -864,8 +866,8 @@ namespace VALRERO
 
                         // cria a nova instancia da class 'OBJECTO', que tem os dois valores
                         // de peso e valor para cada objecto
-                        Int32.TryParse(linha.Split(new char[] { ' ', '\t' })[0], out p);
-                        Int32.TryParse(linha.Split(new char[] { ' ', '\t' })[1], out v);
+                        Int32.TryParse(linha.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)[0], out p);
+                        Int32.TryParse(linha.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries)[1], out v);
                         objectos[i] = new Objecto(p, v);
 
                         // Pronto becomes true only after the last item is read. With zero items it

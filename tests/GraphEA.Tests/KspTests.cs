@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -120,6 +122,56 @@ namespace GraphEA.Tests
                 });
                 programa.Espera(Terminou);
             }
+        }
+
+        /// <summary>
+        /// Na próxima janela de abrir ficheiros, escreve o caminho e carrega em Open.
+        /// </summary>
+        private static void EscolheNoDialogo(string caminho)
+        {
+            System.Windows.Forms.Timer relogio = new System.Windows.Forms.Timer { Interval = 100 };
+            relogio.Tick += delegate
+            {
+                Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Open");
+                if (dialogo == null)
+                    return;
+                relogio.Dispose();
+                Func<Control, IEnumerable<Control>> todos = null;
+                todos = c => c.Controls.Cast<Control>().SelectMany(f => new[] { f }.Concat(todos(f)));
+                todos(dialogo).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = caminho;
+                todos(dialogo).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
+            relogio.Start();
+        }
+
+        [Fact]
+        public void ADataFileWithAlignedColumnsLoadsAndBoundsTournamentAndElitismByItsPopulation()
+        {
+            string caminho = Path.GetTempFileName();
+            File.WriteAllText(caminho, "Population size:4\nMutation probability:0.05\nCrossover probability:0.7\n"
+                + "Generations:5\nNumber of objects:3\nCapacity:20\n  12   24\n   7\t 13\n 11  23\n");
+            int[] esperado = { 12, 24, 7, 13, 11, 23 };
+            using (Programa programa = new Programa())
+            {
+                programa.Na(janela =>
+                {
+                    foreach (string nome in new[] { "TamanhoTorneio", "TamanhoElitismo" })
+                    {
+                        TrackBar barra = Programa.Campo<TrackBar>(janela, "trackBarKSP" + nome);
+                        barra.Value = 30;
+                        Programa.Chama(janela, "trackBarKSP" + nome + "_Scroll", barra, EventArgs.Empty);
+                    }
+                    EscolheNoDialogo(caminho);
+                    Programa.Chama(janela, "botaoAbrirDadosKSP_Click", janela, EventArgs.Empty);
+                    Janela.KSP ksp = Programa.Campo<Janela.KSP>(janela, "ksp");
+                    Assert.Equal(esperado, ksp.Objectos.SelectMany(o => new[] { o.Peso, o.Valor }));
+                    Assert.Equal(new[] { 4, 4 }, new[] { ksp.TamanhoTorneio, ksp.TamanhoElitismo });
+                });
+            }
+            Janela.KSP lido = new Janela.KSP { TamanhoTorneio = 30, TamanhoElitismo = 30 };
+            lido.SetDados(caminho);
+            Assert.Equal(esperado, lido.Objectos.SelectMany(o => new[] { o.Peso, o.Valor }));
+            Assert.Equal(new[] { 4, 4 }, new[] { lido.TamanhoTorneio, lido.TamanhoElitismo });
         }
 
         [Fact]
