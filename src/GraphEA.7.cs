@@ -641,12 +641,11 @@ namespace VALRERO
                         populacao[i].Solucao[j] = j + 1;
                     }
 
-                    // Shuffles by swapping each position with a random partner. The partner index
-                    // comes from r.Next(0, length-1), whose upper bound is exclusive, so the last
-                    // position is never drawn as a partner.
+                    // Shuffles by swapping each position, from the last down, with a random
+                    // partner at or before it, so every order of the cities is equally likely.
                     for (int j = populacao[i].Solucao.Length - 1; j >= 0; j--)
                     {
-                        Troca(ref populacao[i].Solucao[j], ref populacao[i].Solucao[r.Next(0, populacao[i].Solucao.Length - 1)]);
+                        Troca(ref populacao[i].Solucao[j], ref populacao[i].Solucao[r.Next(0, j + 1)]);
                     }
                 }
             }

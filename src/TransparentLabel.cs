@@ -21,6 +21,7 @@ namespace VALRERO
             set
             {
                 textAlign = value;
+                this.RecreateHandle();
             }
         }
 

@@ -151,7 +151,7 @@ namespace VALRERO
             janelaOpenGLPai2.Scene.Polygons[0].Modified = true;
             this.janelaOpenGLPai2.Invalidate(true);
         }
-        labelQualidadePai2.Text = "Quality: " + ((Cromossomas.CromossomaBinario)cromossoma).Qualidade;
+        labelQualidadePai2.Text = "Quality: " + ((Cromossomas.CromossomaBinario)cromossoma).Qualidade + (((Cromossomas.CromossomaBinario)cromossoma).Qualidade == 0f ? " (invalid sol.)" : "");
     }
 
 
