@@ -502,47 +502,47 @@ namespace VALRERO
             }
         }
 
-        private void menuItem1_Click(object sender, EventArgs e)
+        private void menuItemGuardarMelhorSempreKSP_Click(object sender, EventArgs e)
         {
             grava(curvaMelhorSempreKSP);
         }
 
-        private void menuItem2_Click(object sender, EventArgs e)
+        private void menuItemGuardarMelhorKSP_Click(object sender, EventArgs e)
         {
             grava(curvaMelhorKSP);
         }
 
-        private void menuItem3_Click(object sender, EventArgs e)
+        private void menuItemGuardarMediaKSP_Click(object sender, EventArgs e)
         {
             grava(curvaMediaKSP);
         }
 
-        private void menuItem4_Click(object sender, EventArgs e)
+        private void menuItemGuardarMelhorSempreTSP_Click(object sender, EventArgs e)
         {
             grava(curvaMelhorSempreTSP);
         }
 
-        private void menuItem5_Click(object sender, EventArgs e)
+        private void menuItemGuardarMelhorTSP_Click(object sender, EventArgs e)
         {
             grava(curvaMelhorTSP);
         }
 
-        private void menuItem6_Click(object sender, EventArgs e)
+        private void menuItemGuardarMediaTSP_Click(object sender, EventArgs e)
         {
             grava(curvaMediaTSP);
         }
 
-        private void menuItem7_Click(object sender, EventArgs e)
+        private void menuItemGuardarMelhorSempreReal_Click(object sender, EventArgs e)
         {
             grava(curvaMelhorSempreReal);
         }
 
-        private void menuItem8_Click(object sender, EventArgs e)
+        private void menuItemGuardarMelhorReal_Click(object sender, EventArgs e)
         {
             grava(curvaMelhorReal);
         }
 
-        private void menuItem9_Click(object sender, EventArgs e)
+        private void menuItemGuardarMediaReal_Click(object sender, EventArgs e)
         {
             grava(curvaMediaReal);
         }
@@ -676,12 +676,12 @@ namespace VALRERO
             AbreJanelaBrowser(ficheiroInformacao + "#UserManual");
         }
 
-        private void menuItem10_Click(object sender, EventArgs e)
+        private void ajudaConteudo_Click(object sender, EventArgs e)
         {
             AbreJanelaBrowser(ficheiroInformacao);
         }
 
-        private void menuItem11_Click(object sender, EventArgs e)
+        private void ajudaAlgoritmoGenetico_Click(object sender, EventArgs e)
         {
             AbreJanelaBrowser(ficheiroInformacao + "#TheGeneticAlgorithm");
         }

@@ -260,7 +260,7 @@ namespace VALRERO
             this.radioButtonKSPTorneio = new System.Windows.Forms.RadioButton();
             this.groupBoxKSPTamanhoTorneio = new System.Windows.Forms.GroupBox();
             this.trackBarKSPTamanhoTorneio = new System.Windows.Forms.TrackBar();
-            this.labelKSPTamanhoTorneioActualActual = new System.Windows.Forms.Label();
+            this.labelKSPTamanhoTorneioActual = new System.Windows.Forms.Label();
             this.linkLabelSaberMaisSeleccaoKSP = new System.Windows.Forms.LinkLabel();
             this.expandingPanelKSPFuncaoAvaliacao = new Paneller.ExpandingPanel();
             this.linkLabelSaberMaisFuncaoAvaliacaoKSP = new System.Windows.Forms.LinkLabel();
@@ -304,22 +304,22 @@ namespace VALRERO
             this.menu = new System.Windows.Forms.MainMenu();
             this.menuItemFicheiro = new System.Windows.Forms.MenuItem();
             this.menuItemGuardarKSP = new System.Windows.Forms.MenuItem();
-            this.menuItem1 = new System.Windows.Forms.MenuItem();
-            this.menuItem2 = new System.Windows.Forms.MenuItem();
-            this.menuItem3 = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMelhorSempreKSP = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMelhorKSP = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMediaKSP = new System.Windows.Forms.MenuItem();
             this.menuItemGuardarTSP = new System.Windows.Forms.MenuItem();
-            this.menuItem4 = new System.Windows.Forms.MenuItem();
-            this.menuItem5 = new System.Windows.Forms.MenuItem();
-            this.menuItem6 = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMelhorSempreTSP = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMelhorTSP = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMediaTSP = new System.Windows.Forms.MenuItem();
             this.menuItemGuardarReal = new System.Windows.Forms.MenuItem();
-            this.menuItem7 = new System.Windows.Forms.MenuItem();
-            this.menuItem8 = new System.Windows.Forms.MenuItem();
-            this.menuItem9 = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMelhorSempreReal = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMelhorReal = new System.Windows.Forms.MenuItem();
+            this.menuItemGuardarMediaReal = new System.Windows.Forms.MenuItem();
             this.menuItemSeparadorFicheiro = new System.Windows.Forms.MenuItem();
             this.menuItemSair = new System.Windows.Forms.MenuItem();
             this.menuItemAjuda = new System.Windows.Forms.MenuItem();
-            this.menuItem10 = new System.Windows.Forms.MenuItem();
-            this.menuItem11 = new System.Windows.Forms.MenuItem();
+            this.ajudaConteudo = new System.Windows.Forms.MenuItem();
+            this.ajudaAlgoritmoGenetico = new System.Windows.Forms.MenuItem();
             this.ajudaKSP = new System.Windows.Forms.MenuItem();
             this.ajudaTSP = new System.Windows.Forms.MenuItem();
             this.ajudaReal = new System.Windows.Forms.MenuItem();
@@ -723,7 +723,7 @@ namespace VALRERO
             // backgroundWorkerKSP
             // 
             this.backgroundWorkerKSP.WorkerSupportsCancellation = true;
-            this.backgroundWorkerKSP.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            this.backgroundWorkerKSP.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorkerKSP_DoWork);
             this.backgroundWorkerKSP.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorkerKSP_RunWorkerCompleted);
             // 
             // menu
@@ -747,82 +747,82 @@ namespace VALRERO
             // 
             this.menuItemGuardarKSP.Index = 0;
             this.menuItemGuardarKSP.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-            this.menuItem1,
-            this.menuItem2,
-            this.menuItem3});
+            this.menuItemGuardarMelhorSempreKSP,
+            this.menuItemGuardarMelhorKSP,
+            this.menuItemGuardarMediaKSP});
             this.menuItemGuardarKSP.Text = "Save Knapsack Problem Curve";
             // 
-            // menuItem1
+            // menuItemGuardarMelhorSempreKSP
             // 
-            this.menuItem1.Index = 0;
-            this.menuItem1.Text = "Best ever...";
-            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
+            this.menuItemGuardarMelhorSempreKSP.Index = 0;
+            this.menuItemGuardarMelhorSempreKSP.Text = "Best ever...";
+            this.menuItemGuardarMelhorSempreKSP.Click += new System.EventHandler(this.menuItemGuardarMelhorSempreKSP_Click);
             // 
-            // menuItem2
+            // menuItemGuardarMelhorKSP
             // 
-            this.menuItem2.Index = 1;
-            this.menuItem2.Text = "Best of each generation...";
-            this.menuItem2.Click += new System.EventHandler(this.menuItem2_Click);
+            this.menuItemGuardarMelhorKSP.Index = 1;
+            this.menuItemGuardarMelhorKSP.Text = "Best of each generation...";
+            this.menuItemGuardarMelhorKSP.Click += new System.EventHandler(this.menuItemGuardarMelhorKSP_Click);
             // 
-            // menuItem3
+            // menuItemGuardarMediaKSP
             // 
-            this.menuItem3.Index = 2;
-            this.menuItem3.Text = "Average of each generation...";
-            this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
+            this.menuItemGuardarMediaKSP.Index = 2;
+            this.menuItemGuardarMediaKSP.Text = "Average of each generation...";
+            this.menuItemGuardarMediaKSP.Click += new System.EventHandler(this.menuItemGuardarMediaKSP_Click);
             // 
             // menuItemGuardarTSP
             // 
             this.menuItemGuardarTSP.Index = 1;
             this.menuItemGuardarTSP.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-            this.menuItem4,
-            this.menuItem5,
-            this.menuItem6});
+            this.menuItemGuardarMelhorSempreTSP,
+            this.menuItemGuardarMelhorTSP,
+            this.menuItemGuardarMediaTSP});
             this.menuItemGuardarTSP.Text = "Save Travelling Salesman Problem Curve";
             // 
-            // menuItem4
+            // menuItemGuardarMelhorSempreTSP
             // 
-            this.menuItem4.Index = 0;
-            this.menuItem4.Text = "Best ever...";
-            this.menuItem4.Click += new System.EventHandler(this.menuItem4_Click);
+            this.menuItemGuardarMelhorSempreTSP.Index = 0;
+            this.menuItemGuardarMelhorSempreTSP.Text = "Best ever...";
+            this.menuItemGuardarMelhorSempreTSP.Click += new System.EventHandler(this.menuItemGuardarMelhorSempreTSP_Click);
             // 
-            // menuItem5
+            // menuItemGuardarMelhorTSP
             // 
-            this.menuItem5.Index = 1;
-            this.menuItem5.Text = "Best of each generation...";
-            this.menuItem5.Click += new System.EventHandler(this.menuItem5_Click);
+            this.menuItemGuardarMelhorTSP.Index = 1;
+            this.menuItemGuardarMelhorTSP.Text = "Best of each generation...";
+            this.menuItemGuardarMelhorTSP.Click += new System.EventHandler(this.menuItemGuardarMelhorTSP_Click);
             // 
-            // menuItem6
+            // menuItemGuardarMediaTSP
             // 
-            this.menuItem6.Index = 2;
-            this.menuItem6.Text = "Average of each generation...";
-            this.menuItem6.Click += new System.EventHandler(this.menuItem6_Click);
+            this.menuItemGuardarMediaTSP.Index = 2;
+            this.menuItemGuardarMediaTSP.Text = "Average of each generation...";
+            this.menuItemGuardarMediaTSP.Click += new System.EventHandler(this.menuItemGuardarMediaTSP_Click);
             // 
             // menuItemGuardarReal
             // 
             this.menuItemGuardarReal.Index = 2;
             this.menuItemGuardarReal.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-            this.menuItem7,
-            this.menuItem8,
-            this.menuItem9});
+            this.menuItemGuardarMelhorSempreReal,
+            this.menuItemGuardarMelhorReal,
+            this.menuItemGuardarMediaReal});
             this.menuItemGuardarReal.Text = "Save Function Optimization Curve";
             // 
-            // menuItem7
+            // menuItemGuardarMelhorSempreReal
             // 
-            this.menuItem7.Index = 0;
-            this.menuItem7.Text = "Best ever...";
-            this.menuItem7.Click += new System.EventHandler(this.menuItem7_Click);
+            this.menuItemGuardarMelhorSempreReal.Index = 0;
+            this.menuItemGuardarMelhorSempreReal.Text = "Best ever...";
+            this.menuItemGuardarMelhorSempreReal.Click += new System.EventHandler(this.menuItemGuardarMelhorSempreReal_Click);
             // 
-            // menuItem8
+            // menuItemGuardarMelhorReal
             // 
-            this.menuItem8.Index = 1;
-            this.menuItem8.Text = "Best of each generation...";
-            this.menuItem8.Click += new System.EventHandler(this.menuItem8_Click);
+            this.menuItemGuardarMelhorReal.Index = 1;
+            this.menuItemGuardarMelhorReal.Text = "Best of each generation...";
+            this.menuItemGuardarMelhorReal.Click += new System.EventHandler(this.menuItemGuardarMelhorReal_Click);
             // 
-            // menuItem9
+            // menuItemGuardarMediaReal
             // 
-            this.menuItem9.Index = 2;
-            this.menuItem9.Text = "Average of each generation...";
-            this.menuItem9.Click += new System.EventHandler(this.menuItem9_Click);
+            this.menuItemGuardarMediaReal.Index = 2;
+            this.menuItemGuardarMediaReal.Text = "Average of each generation...";
+            this.menuItemGuardarMediaReal.Click += new System.EventHandler(this.menuItemGuardarMediaReal_Click);
             // 
             // menuItemSeparadorFicheiro
             // 
@@ -839,8 +839,8 @@ namespace VALRERO
             // 
             this.menuItemAjuda.Index = 1;
             this.menuItemAjuda.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-            this.menuItem10,
-            this.menuItem11,
+            this.ajudaConteudo,
+            this.ajudaAlgoritmoGenetico,
             this.ajudaKSP,
             this.ajudaTSP,
             this.ajudaReal,
@@ -849,17 +849,17 @@ namespace VALRERO
             this.menuItemSobre});
             this.menuItemAjuda.Text = "&Help";
             // 
-            // menuItem10
+            // ajudaConteudo
             // 
-            this.menuItem10.Index = 0;
-            this.menuItem10.Text = "Contents";
-            this.menuItem10.Click += new System.EventHandler(this.menuItem10_Click);
+            this.ajudaConteudo.Index = 0;
+            this.ajudaConteudo.Text = "Contents";
+            this.ajudaConteudo.Click += new System.EventHandler(this.ajudaConteudo_Click);
             // 
-            // menuItem11
+            // ajudaAlgoritmoGenetico
             // 
-            this.menuItem11.Index = 1;
-            this.menuItem11.Text = "The Genetic Algorithm";
-            this.menuItem11.Click += new System.EventHandler(this.menuItem11_Click);
+            this.ajudaAlgoritmoGenetico.Index = 1;
+            this.ajudaAlgoritmoGenetico.Text = "The Genetic Algorithm";
+            this.ajudaAlgoritmoGenetico.Click += new System.EventHandler(this.ajudaAlgoritmoGenetico_Click);
             // 
             // ajudaKSP
             // 
@@ -1159,7 +1159,7 @@ namespace VALRERO
         private System.Windows.Forms.RadioButton radioButtonKSPTorneio;
         private System.Windows.Forms.GroupBox groupBoxKSPTamanhoTorneio;
         private System.Windows.Forms.TrackBar trackBarKSPTamanhoTorneio;
-        private System.Windows.Forms.Label labelKSPTamanhoTorneioActualActual;
+        private System.Windows.Forms.Label labelKSPTamanhoTorneioActual;
         private System.Windows.Forms.LinkLabel linkLabelSaberMaisSeleccaoKSP;
         private Paneller.ExpandingPanel expandingPanelKSPFuncaoAvaliacao;
         private System.Windows.Forms.LinkLabel linkLabelSaberMaisFuncaoAvaliacaoKSP;
@@ -1203,22 +1203,22 @@ namespace VALRERO
         private System.Windows.Forms.MainMenu menu;
         private System.Windows.Forms.MenuItem menuItemFicheiro;
         private System.Windows.Forms.MenuItem menuItemGuardarKSP;
-        private System.Windows.Forms.MenuItem menuItem1;
-        private System.Windows.Forms.MenuItem menuItem2;
-        private System.Windows.Forms.MenuItem menuItem3;
+        private System.Windows.Forms.MenuItem menuItemGuardarMelhorSempreKSP;
+        private System.Windows.Forms.MenuItem menuItemGuardarMelhorKSP;
+        private System.Windows.Forms.MenuItem menuItemGuardarMediaKSP;
         private System.Windows.Forms.MenuItem menuItemGuardarTSP;
-        private System.Windows.Forms.MenuItem menuItem4;
-        private System.Windows.Forms.MenuItem menuItem5;
-        private System.Windows.Forms.MenuItem menuItem6;
+        private System.Windows.Forms.MenuItem menuItemGuardarMelhorSempreTSP;
+        private System.Windows.Forms.MenuItem menuItemGuardarMelhorTSP;
+        private System.Windows.Forms.MenuItem menuItemGuardarMediaTSP;
         private System.Windows.Forms.MenuItem menuItemGuardarReal;
-        private System.Windows.Forms.MenuItem menuItem7;
-        private System.Windows.Forms.MenuItem menuItem8;
-        private System.Windows.Forms.MenuItem menuItem9;
+        private System.Windows.Forms.MenuItem menuItemGuardarMelhorSempreReal;
+        private System.Windows.Forms.MenuItem menuItemGuardarMelhorReal;
+        private System.Windows.Forms.MenuItem menuItemGuardarMediaReal;
         private System.Windows.Forms.MenuItem menuItemSeparadorFicheiro;
         private System.Windows.Forms.MenuItem menuItemSair;
         private System.Windows.Forms.MenuItem menuItemAjuda;
-        private System.Windows.Forms.MenuItem menuItem10;
-        private System.Windows.Forms.MenuItem menuItem11;
+        private System.Windows.Forms.MenuItem ajudaConteudo;
+        private System.Windows.Forms.MenuItem ajudaAlgoritmoGenetico;
         private System.Windows.Forms.MenuItem ajudaKSP;
         private System.Windows.Forms.MenuItem ajudaTSP;
         private System.Windows.Forms.MenuItem ajudaReal;

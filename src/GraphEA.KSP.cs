@@ -248,7 +248,7 @@ namespace VALRERO
             // The track bar Maximum also pulls its Value down, so the label is refreshed after the
             // change.
             trackBarKSPTamanhoTorneio.Maximum = Int32.Parse(maskedTextBoxKSPTamanhoPopulacao.Text);
-            labelKSPTamanhoTorneioActualActual.Text = trackBarKSPTamanhoTorneio.Value.ToString();
+            labelKSPTamanhoTorneioActual.Text = trackBarKSPTamanhoTorneio.Value.ToString();
             if (ksp.TamanhoTorneio > Int32.Parse(maskedTextBoxKSPTamanhoPopulacao.Text))
             {
                 ksp.TamanhoTorneio = Int32.Parse(maskedTextBoxKSPTamanhoPopulacao.Text);
@@ -321,7 +321,7 @@ namespace VALRERO
          */
         private void trackBarKSPTamanhoTorneio_Scroll(object sender, EventArgs e)
         {
-            labelKSPTamanhoTorneioActualActual.Text = trackBarKSPTamanhoTorneio.Value.ToString();
+            labelKSPTamanhoTorneioActual.Text = trackBarKSPTamanhoTorneio.Value.ToString();
             ksp.TamanhoTorneio = trackBarKSPTamanhoTorneio.Value;
         }
 
@@ -386,7 +386,7 @@ namespace VALRERO
         /*
          * KSP: INVOCA A FUNCAO QUE INICIA O BACKGROUNDWORKER
          */
-        private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        private void backgroundWorkerKSP_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             if (System.Threading.Thread.CurrentThread.Name == null) System.Threading.Thread.CurrentThread.Name = "WorkerKSP";
             ExecutaKSP();
@@ -438,7 +438,7 @@ namespace VALRERO
                 MessageBox.Show("The algorithm of the knapsack problem is running! Finish its execution in order to load a new file.", "Error");
                 return;
             }
-            int obj, cap;
+            int peso, valor;
             System.IO.Stream myStream;
             OpenFileDialog openFileDialog = new OpenFileDialog();
             
@@ -491,7 +491,7 @@ namespace VALRERO
                                 this.trackBarKSPPontosCorte.Maximum = ksp.NumeroObjectos/4;
                                 this.trackBarKSPTamanhoTorneio.Maximum = ksp.TamanhoPopulacao;
                                 ksp.TamanhoTorneio = Math.Min(ksp.TamanhoTorneio, ksp.TamanhoPopulacao);
-                                this.labelKSPTamanhoTorneioActualActual.Text = ksp.TamanhoTorneio.ToString();
+                                this.labelKSPTamanhoTorneioActual.Text = ksp.TamanhoTorneio.ToString();
                                 this.buttonKSPTamanhoPopulacaoOk.BackColor = System.Drawing.Color.LightGreen;
                                 this.buttonKSPNumeroGeracoesOk.BackColor = System.Drawing.Color.LightGreen;
                                 buttonKSPTamanhoPopulacaoOk.Enabled = buttonKSPNumeroGeracoesOk.Enabled = false;
@@ -513,9 +513,9 @@ namespace VALRERO
                                     // Each object line holds two numbers separated by spaces or
                                     // tabs; TryParse leaves 0 on a bad field instead of throwing.
                                     string[] s = tr.ReadLine().Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                                    Int32.TryParse(s[0], out obj);
-                                    Int32.TryParse(s[1], out cap);
-                                    ksp.Objectos[i] = new Objecto(obj, cap);
+                                    Int32.TryParse(s[0], out peso);
+                                    Int32.TryParse(s[1], out valor);
+                                    ksp.Objectos[i] = new Objecto(peso, valor);
                                     // Pronto is set only after the last object has been read, so a
                                     // truncated file leaves the problem not ready.
                                     if (i == ksp.NumeroObjectos - 1)
@@ -645,8 +645,8 @@ namespace VALRERO
             /*
              * ATRASOOO !!!!!!
              */
-            int temp = (int)this.trackBarKSPVelocidade.Invoke(new GetVelocidadeKSPCallBack(GetVelocidadeKSP));
-            int tempMax = (int)this.trackBarKSPVelocidade.Invoke(new GetVelocidadeMaximaKSPCallBack(GetVelocidadeMaximaKSP));
+            int velocidade = (int)this.trackBarKSPVelocidade.Invoke(new GetVelocidadeKSPCallBack(GetVelocidadeKSP));
+            int velocidadeMaxima = (int)this.trackBarKSPVelocidade.Invoke(new GetVelocidadeMaximaKSPCallBack(GetVelocidadeMaximaKSP));
             // While paused the worker blocks on bloqueadorKSP until it is signalled; otherwise it
             // sleeps 10 ms for each step below the maximum speed. With maximum 100 and value 70
             // the delay is (100 - 70) * 10 = 300 ms, and at full speed it is zero.
@@ -656,8 +656,8 @@ namespace VALRERO
             }
             else
             {
-                // A speed of zero gives the longest delay, tempMax * 10 ms.
-                System.Threading.Thread.Sleep((tempMax - temp) * 10);
+                // A speed of zero gives the longest delay, velocidadeMaxima * 10 ms.
+                System.Threading.Thread.Sleep((velocidadeMaxima - velocidade) * 10);
             }
 
             // Opens the chromosome viewer for the chromosome chosen in the 3D view, on this worker
@@ -686,17 +686,17 @@ namespace VALRERO
             // before the viewer opens so each selection opens only one window.
             if (janelaOpenGLKSP.Scene.IndiceCromossomaKSPSeleccionado != -1)
             {
-                int temp = janelaOpenGLKSP.Scene.IndiceCromossomaKSPSeleccionado;
+                int indiceCromossoma = janelaOpenGLKSP.Scene.IndiceCromossomaKSPSeleccionado;
                 janelaOpenGLKSP.Scene.IndiceCromossomaKSPSeleccionado = -1;
                 // When called from the worker thread the viewer needs its own message loop, so
                 // Application.Run is used and blocks this thread until the window closes, which
                 // also holds up the algorithm.
                 if (thread)
                 {
-                        Application.Run(new VisualizadorCromossomas(this, janelaOpenGLKSP.Scene.Polygons[temp].CromossomaKSP, getRecombinacaoKSPActual(), getMutacaoKSPActual()));
+                        Application.Run(new VisualizadorCromossomas(this, janelaOpenGLKSP.Scene.Polygons[indiceCromossoma].CromossomaKSP, getRecombinacaoKSPActual(), getMutacaoKSPActual()));
                     return;
                 }
-                Form window = new VisualizadorCromossomas(this, janelaOpenGLKSP.Scene.Polygons[temp].CromossomaKSP, getRecombinacaoKSPActual(), getMutacaoKSPActual());
+                Form window = new VisualizadorCromossomas(this, janelaOpenGLKSP.Scene.Polygons[indiceCromossoma].CromossomaKSP, getRecombinacaoKSPActual(), getMutacaoKSPActual());
                 window.Show();
             }
         }

@@ -794,7 +794,7 @@ namespace VALRERO
             // groupBoxKSPTamanhoTorneio
             //
             this.groupBoxKSPTamanhoTorneio.Controls.Add(this.trackBarKSPTamanhoTorneio);
-            this.groupBoxKSPTamanhoTorneio.Controls.Add(this.labelKSPTamanhoTorneioActualActual);
+            this.groupBoxKSPTamanhoTorneio.Controls.Add(this.labelKSPTamanhoTorneioActual);
             this.groupBoxKSPTamanhoTorneio.Location = new System.Drawing.Point(8, 18);
             this.groupBoxKSPTamanhoTorneio.Name = "groupBoxKSPTamanhoTorneio";
             this.groupBoxKSPTamanhoTorneio.Size = new System.Drawing.Size(132, 40);
@@ -816,15 +816,15 @@ namespace VALRERO
             this.trackBarKSPTamanhoTorneio.Value = 2;
             this.trackBarKSPTamanhoTorneio.Scroll += new System.EventHandler(this.trackBarKSPTamanhoTorneio_Scroll);
             //
-            // labelKSPTamanhoTorneioActualActual
+            // labelKSPTamanhoTorneioActual
             //
-            this.labelKSPTamanhoTorneioActualActual.AutoSize = true;
-            this.labelKSPTamanhoTorneioActualActual.Font = new System.Drawing.Font("Lucida Sans", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelKSPTamanhoTorneioActualActual.Location = new System.Drawing.Point(100, 16);
-            this.labelKSPTamanhoTorneioActualActual.Name = "labelKSPTamanhoTorneioActualActual";
-            this.labelKSPTamanhoTorneioActualActual.Size = new System.Drawing.Size(17, 13);
-            this.labelKSPTamanhoTorneioActualActual.TabIndex = 51;
-            this.labelKSPTamanhoTorneioActualActual.Text = "(t)";
+            this.labelKSPTamanhoTorneioActual.AutoSize = true;
+            this.labelKSPTamanhoTorneioActual.Font = new System.Drawing.Font("Lucida Sans", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelKSPTamanhoTorneioActual.Location = new System.Drawing.Point(100, 16);
+            this.labelKSPTamanhoTorneioActual.Name = "labelKSPTamanhoTorneioActual";
+            this.labelKSPTamanhoTorneioActual.Size = new System.Drawing.Size(17, 13);
+            this.labelKSPTamanhoTorneioActual.TabIndex = 51;
+            this.labelKSPTamanhoTorneioActual.Text = "(t)";
             //
             // linkLabelSaberMaisSeleccaoKSP
             //

@@ -21,19 +21,19 @@ namespace VALRERO {
 					"Finish its execution in order to load a new file.", "Error");
 				return;
 			}
-			OpenFileDialog saveFileDialog = new OpenFileDialog();
-			saveFileDialog.RestoreDirectory = true;
-			if (saveFileDialog.ShowDialog() == DialogResult.OK) {
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.RestoreDirectory = true;
+			if (openFileDialog.ShowDialog() == DialogResult.OK) {
 				try {
 					// Running state is checked again after the modal dialog closes.
 					if (tsp.EmExecucao) return;
 					Stream myStream;
-					if ((myStream = saveFileDialog.OpenFile()) != null) {
+					if ((myStream = openFileDialog.OpenFile()) != null) {
 						// The dialog's stream only proves the file can be opened. It is disposed
 						// at once, and the file is reopened by name as text.
 						IDisposable iD = myStream as IDisposable;
 						iD.Dispose();
-						using (TextReader textReader = File.OpenText(saveFileDialog.FileName)) {
+						using (TextReader textReader = File.OpenText(openFileDialog.FileName)) {
 							tsp.Coordenadas = null;
 							diagramaCidadesTSP.Document.DeleteAllElements();
 							string[] separado;
@@ -64,7 +64,7 @@ namespace VALRERO {
 								// read. A file with fewer lines throws before this point.
 								if (i == tsp.NumeroCidades - 1) tsp.Pronto = true;
 							}
-							textBoxTSPFicheiro.Text = Path.GetFileName(saveFileDialog.FileName);
+							textBoxTSPFicheiro.Text = Path.GetFileName(openFileDialog.FileName);
 
 							buttonTSPAbrir.Invoke(new AjustaValoresDaGUIDaMutacaoDoTspCallback(AjustaValoresDaGUIDaMutacaoDoTsp));
 							// Any population from an earlier problem no longer matches the new
@@ -416,7 +416,7 @@ namespace VALRERO {
 					diagramaCidadesTSP.PosicoesCidadesAdicionadasPixeis.Clear();
 					diagramaCidadesTSP.AdicionouCidades = false;
 					// Passing apaga as true clears the 3D scene instead of updating it.
-					janelaOpenGLTSP.Invoke(new Actualiza3DKSPCallback(Actualiza3DTSP), 0f, 0f, true);
+					janelaOpenGLTSP.Invoke(new Actualiza3DTSPCallback(Actualiza3DTSP), 0f, 0f, true);
 					break;
 				}
 				// Edits made on the diagram during a run are applied between generations, before

@@ -151,7 +151,7 @@ namespace VALRERO
             // defaults, so the GUI starts out agreeing with the algorithm rather than the designer
             // values.
             this.trackBarKSPTamanhoTorneio.Value = this.ksp.TamanhoTorneio;
-            this.labelKSPTamanhoTorneioActualActual.Text = this.ksp.TamanhoTorneio.ToString();
+            this.labelKSPTamanhoTorneioActual.Text = this.ksp.TamanhoTorneio.ToString();
             this.trackBarKSPPontosCorte.Value = this.ksp.NumeroPontosCorte;
             this.labelKSPPontosCorteActual.Text = this.ksp.NumeroPontosCorte.ToString();
             this.trackBarKSPTamanhoElitismo.Value = this.ksp.TamanhoElitismo;
