@@ -183,7 +183,7 @@ namespace VALRERO
         {
             // The track bar counts tenths of a percent: a value of 25 is shown as 2.5% and stored
             // as 0.025.
-            labelKSPProbabilidadeRecombinacaoActual.Text = ((float)(trackBarKSPProbabilidadeRecombinacao.Value / 10.0f)).ToString() + "%";
+            labelKSPProbabilidadeRecombinacaoActual.Text = (trackBarKSPProbabilidadeRecombinacao.Value / 10.0f).ToString() + "%";
             ksp.ProbabilidadeRecombinacao = trackBarKSPProbabilidadeRecombinacao.Value / 1000.0f;
         }
 
@@ -202,7 +202,7 @@ namespace VALRERO
         {
             // Same scale as recombination: value / 10 gives the percentage and value / 1000 gives
             // the probability.
-            labelKSPProbabilidadeMutacaoActual.Text = ((float)(trackBarKSPProbabilidadeMutacao.Value / 10.0f)).ToString() + "%";
+            labelKSPProbabilidadeMutacaoActual.Text = (trackBarKSPProbabilidadeMutacao.Value / 10.0f).ToString() + "%";
             ksp.ProbabilidadeMutacao = trackBarKSPProbabilidadeMutacao.Value / 1000.0f;
         }
 
@@ -483,9 +483,9 @@ namespace VALRERO
                                 // bars; a value above Maximum / 1000 throws and is reported as an
                                 // unreadable file.
                                 this.trackBarKSPProbabilidadeMutacao.Value = (int)(ksp.ProbabilidadeMutacao*1000.0f);
-                                this.labelKSPProbabilidadeMutacaoActual.Text = ((float)(ksp.ProbabilidadeMutacao * 100.0f)).ToString() + "%";
+                                this.labelKSPProbabilidadeMutacaoActual.Text = (ksp.ProbabilidadeMutacao * 100.0f).ToString() + "%";
                                 this.trackBarKSPProbabilidadeRecombinacao.Value = (int)(ksp.ProbabilidadeRecombinacao*1000.0f);
-                                this.labelKSPProbabilidadeRecombinacaoActual.Text = ((float)(ksp.ProbabilidadeRecombinacao * 100.0f)).ToString() + "%";
+                                this.labelKSPProbabilidadeRecombinacaoActual.Text = (ksp.ProbabilidadeRecombinacao * 100.0f).ToString() + "%";
                                 // Cut points are limited to a quarter of the object count, e.g. 20
                                 // objects allow at most 5.
                                 this.trackBarKSPPontosCorte.Maximum = ksp.NumeroObjectos/4;

@@ -140,12 +140,12 @@ namespace VALRERO
     {
 
     if(melhorSempre != double.MinValue && melhorSempre != double.MaxValue) 
-    this.curvaMelhorSempreReal.AddPoint ((double)geracaoActual, (double)melhorSempre);
+    this.curvaMelhorSempreReal.AddPoint (geracaoActual, melhorSempre);
 
     if(melhor != double.MinValue && melhor != double.MaxValue) 
-    this.curvaMelhorReal.AddPoint ((double)geracaoActual, melhor);
+    this.curvaMelhorReal.AddPoint (geracaoActual, melhor);
 
-    this.curvaMediaReal.AddPoint((double)geracaoActual, media);
+    this.curvaMediaReal.AddPoint(geracaoActual, media);
     
     // AxisChange recomputes the axis ranges after the new points, and Invalidate redraws the
     // chart.
@@ -200,7 +200,7 @@ namespace VALRERO
 
      for (int i = 0; i < real.TamanhoPopulacao; i++)
      {
-      Polygon poligono = new Polygon(grafico3D, (Scene)janelaOpenGLReal.Scene);
+      Polygon poligono = new Polygon(grafico3D, janelaOpenGLReal.Scene);
       poligono.CromossomaReal =  real.Populacao[i];
         
       poligono.Scale = dimensaoCromossomas;
@@ -540,7 +540,7 @@ namespace VALRERO
     private void checkBoxRealElitismo_CheckedChanged(object sender, EventArgs e)
     {
       groupBoxRealElitismo.Enabled = checkBoxRealElitismo.Checked;
-      real.Elitismo = checkBoxRealElitismo.Checked;;
+      real.Elitismo = checkBoxRealElitismo.Checked;
 
     }//private void checkBoxRealElitismo_CheckedChanged(object sender, EventArgs e)
 
@@ -670,8 +670,8 @@ namespace VALRERO
     private void trackBarRealProbabilidadeMutacao_Scroll(object sender, EventArgs e)
     {
      // The trackbar is in tenths of a percent: a value of 25 shows 2.5% and stores 0.025.
-     labelRealProbabilidadeMutacaoActual.Text = ( (float)((float)trackBarRealProbabilidadeMutacao.Value / 10.0f) ).ToString() + "%";
-     real.ProbabilidadeMutacao = (float)(trackBarRealProbabilidadeMutacao.Value ) / 1000.0f  ;
+     labelRealProbabilidadeMutacaoActual.Text = (trackBarRealProbabilidadeMutacao.Value / 10.0f).ToString() + "%";
+     real.ProbabilidadeMutacao = trackBarRealProbabilidadeMutacao.Value / 1000.0f;
 
     }//private void trackBarRealProbabilidadeMutacao_Scroll(object sender, EventArgs e)
 
@@ -695,8 +695,8 @@ namespace VALRERO
     private void trackBarRealGrauUniformidade_Scroll(object sender, EventArgs e)
     {
     // The trackbar is in hundredths: 150 gives a degree of 1.5.
-    labelRealGrauDeUniformalidadeActual.Text = ((float)(trackBarRealGrauUniformidade.Value / 100.0f)).ToString();
-    real.GrauDeNaoUniforminadadeDaMutacaoNaoUniforme = (float)(trackBarRealGrauUniformidade.Value ) / 100.0f;
+    labelRealGrauDeUniformalidadeActual.Text = (trackBarRealGrauUniformidade.Value / 100.0f).ToString();
+    real.GrauDeNaoUniforminadadeDaMutacaoNaoUniforme = trackBarRealGrauUniformidade.Value / 100.0f;
 
     }//private void trackBarRealGrauUniformidade_Scroll(object sender, EventArgs e)
 
@@ -704,8 +704,8 @@ namespace VALRERO
     private void trackBarRealGrauExponencialidadeActual_Scroll(object sender, EventArgs e)
     {
     // The trackbar is in hundredths: 150 gives an exponent of 1.5.
-    labelRealGrauExponencialidadeActual.Text = ((float)(trackBarRealGrauExponencialidadeActual.Value / 100.0f)).ToString();
-    real.ExpoenteDeMutacaoDaMutacaoExponencial = (float)(trackBarRealGrauExponencialidadeActual.Value ) / 100.0f;
+    labelRealGrauExponencialidadeActual.Text = (trackBarRealGrauExponencialidadeActual.Value / 100.0f).ToString();
+    real.ExpoenteDeMutacaoDaMutacaoExponencial = trackBarRealGrauExponencialidadeActual.Value / 100.0f;
 
     }//private void trackBarRealGrauExponencialidadeActual_Scroll(object sender, EventArgs e)
 
@@ -713,8 +713,8 @@ namespace VALRERO
     private void trackBarRealProbabilidadeRecombinacao_Scroll(object sender, EventArgs e)
     {
     // Same scale as the mutation probability: 600 shows 60% and stores 0.6.
-    labelRealProbabilidadeRecombinacaoActual.Text = ( (float)((float)trackBarRealProbabilidadeRecombinacao.Value / 10.0f) ).ToString() + "%";
-    real.ProbabilidadeRecombinacao = (float)(trackBarRealProbabilidadeRecombinacao.Value ) / 1000.0f;
+    labelRealProbabilidadeRecombinacaoActual.Text = (trackBarRealProbabilidadeRecombinacao.Value / 10.0f).ToString() + "%";
+    real.ProbabilidadeRecombinacao = trackBarRealProbabilidadeRecombinacao.Value / 1000.0f;
 
     }//private void trackBarRealProbabilidadeRecombinacao_Scroll(object sender, EventArgs e)
 
@@ -739,8 +739,8 @@ namespace VALRERO
     {
 
     // The trackbar is in thousandths: 250 gives a variation of 0.25.
-    labelRealRecombinacaoPorMisturaVariacao.Text = ((float)(trackBarRecombinacaoPorMisturaVariacao.Value / 1000.0f)).ToString();
-    real.VariacaoNaRecombinacaoPorMistura = (float)(trackBarRecombinacaoPorMisturaVariacao.Value ) / 1000.0f;
+    labelRealRecombinacaoPorMisturaVariacao.Text = (trackBarRecombinacaoPorMisturaVariacao.Value / 1000.0f).ToString();
+    real.VariacaoNaRecombinacaoPorMistura = trackBarRecombinacaoPorMisturaVariacao.Value / 1000.0f;
 
 
 

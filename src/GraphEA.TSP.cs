@@ -31,8 +31,7 @@ namespace VALRERO {
 					if ((myStream = openFileDialog.OpenFile()) != null) {
 						// The dialog's stream only proves the file can be opened. It is disposed
 						// at once, and the file is reopened by name as text.
-						IDisposable iD = myStream as IDisposable;
-						iD.Dispose();
+						myStream.Dispose();
 						using (TextReader textReader = File.OpenText(openFileDialog.FileName)) {
 							tsp.Coordenadas = null;
 							diagramaCidadesTSP.Document.DeleteAllElements();
@@ -73,7 +72,7 @@ namespace VALRERO {
 							tsp.Pais = null;
 							tsp.Filhos = null;
 							criaCidadadesNoDiagrama(tsp.Coordenadas);
-							buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0 ? true : false;
+							buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0;
 							tsp.Pausa = true;
 							tsp.EmExecucao = false;
 						}
@@ -182,12 +181,12 @@ namespace VALRERO {
 			// Tournament and elitism sizes can never exceed the population, so both trackbars and
 			// stored values are clamped to it.
 			trackBarTSPTamanhoTorneio.Maximum = int.Parse(maskedTextBoxTSPTamanhoPopulacao.Text);
-			labelTSPTamanhoTorneioActual.Text = trackBarTSPTamanhoTorneio.Value.ToString();;
+			labelTSPTamanhoTorneioActual.Text = trackBarTSPTamanhoTorneio.Value.ToString();
 			if (tsp.TamanhoTorneio > int.Parse(maskedTextBoxTSPTamanhoPopulacao.Text))
 				tsp.TamanhoTorneio = int.Parse(maskedTextBoxTSPTamanhoPopulacao.Text);
 
 			trackBarTSPTamanhoElitismo.Maximum = int.Parse(maskedTextBoxTSPTamanhoPopulacao.Text);
-			labelTSPTamanhoElitismoActual.Text = trackBarTSPTamanhoElitismo.Value.ToString();;
+			labelTSPTamanhoElitismoActual.Text = trackBarTSPTamanhoElitismo.Value.ToString();
 			if (tsp.TamanhoElitismo > int.Parse(maskedTextBoxTSPTamanhoPopulacao.Text))
 				tsp.TamanhoElitismo = int.Parse(maskedTextBoxTSPTamanhoPopulacao.Text);
 
@@ -200,24 +199,24 @@ namespace VALRERO {
 		private void trackBarTSPProbabilidadeMutacao_Scroll(object sender, EventArgs e) {
 			// The trackbar works in tenths of a percent. A value of 25 shows "2.5%" and sets the
 			// probability to 0.025.
-			labelTSPProbabilidadeMutacaoActual.Text = (float)(trackBarTSPProbabilidadeMutacao.Value / 10.0f) + "%";
+			labelTSPProbabilidadeMutacaoActual.Text = trackBarTSPProbabilidadeMutacao.Value / 10.0f + "%";
 			tsp.ProbabilidadeMutacao = trackBarTSPProbabilidadeMutacao.Value / 1000.0f;
 		}
 
 		private void trackBarTSPProbabilidadeRecombinacao_Scroll(object sender, EventArgs e) {
 			// Same scale as the mutation trackbar: the value divided by 1000 gives the
 			// probability.
-			labelTSPProbabilidadeRecombinacaoActual.Text = (float)(trackBarTSPProbabilidadeRecombinacao.Value / 10.0f) + "%";
+			labelTSPProbabilidadeRecombinacaoActual.Text = trackBarTSPProbabilidadeRecombinacao.Value / 10.0f + "%";
 			tsp.ProbabilidadeRecombinacao = trackBarTSPProbabilidadeRecombinacao.Value / 1000.0f;
 		}
 
 		private void trackBarTSPTamanhoTorneio_Scroll(object sender, EventArgs e) {
-			labelTSPTamanhoTorneioActual.Text = trackBarTSPTamanhoTorneio.Value.ToString();;
+			labelTSPTamanhoTorneioActual.Text = trackBarTSPTamanhoTorneio.Value.ToString();
 			tsp.TamanhoTorneio = trackBarTSPTamanhoTorneio.Value;
 		}
 
 		private void trackBarTSPTamanhoElitismo_Scroll(object sender, EventArgs e) {
-			labelTSPTamanhoElitismoActual.Text = trackBarTSPTamanhoElitismo.Value.ToString();;
+			labelTSPTamanhoElitismoActual.Text = trackBarTSPTamanhoElitismo.Value.ToString();
 			tsp.TamanhoElitismo = trackBarTSPTamanhoElitismo.Value;
 		}
 
@@ -254,7 +253,7 @@ namespace VALRERO {
 				diagramaCidadesTSP.NosAdicionados.Clear();
 				diagramaCidadesTSP.PosicoesCidadesAdicionadasPixeis.Clear();
 				diagramaCidadesTSP.AdicionouCidades = false;
-				if (!tsp.EmExecucao) buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0 ? true : false;
+				if (!tsp.EmExecucao) buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0;
 			}
 		}
 
@@ -462,7 +461,7 @@ namespace VALRERO {
 				// it waits (maximum - speed) * 10 ms, so with a maximum of 100 and a speed of 70
 				// it sleeps 300 ms. At full speed there is no delay.
 				if (tsp.Pausa) bloqueadorTSP.WaitOne();
-				else Thread.Sleep((int)(velocidadeMaxima - velocidade) * 10);
+				else Thread.Sleep((velocidadeMaxima - velocidade) * 10);
 
 				mostraCromossomaDetalhadoTSP(true);
 				// The mutation and crossover history is kept only after the final generation, so
@@ -538,9 +537,9 @@ namespace VALRERO {
 			if (diagramaCidadesTSP.Document.Action == DesignerAction.Select
 				&& e.Button == MouseButtons.Left) {
 				if (!tsp.EmExecucao) {
-					buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0 ? true : false;
+					buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0;
 				}
-				buttonTSPDiagramaCidadesRemoverSeleccionadas.Enabled = diagramaCidadesTSP.Document.SelectedElements.Count > 0 ? true : false;
+				buttonTSPDiagramaCidadesRemoverSeleccionadas.Enabled = diagramaCidadesTSP.Document.SelectedElements.Count > 0;
 			}
 		}
 
@@ -556,7 +555,7 @@ namespace VALRERO {
 			}
 			buttonTSPDiagramaCidadesRemoverSeleccionadas.Enabled = false;
 			if (!tsp.EmExecucao) {
-				buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0 ? true : false;
+				buttonTSPDiagramaCidadesRemoverTudo.Enabled = diagramaCidadesTSP.Document.Elements.Count > 0;
 			}
 		}
 

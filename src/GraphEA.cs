@@ -184,8 +184,8 @@ namespace VALRERO
             // Probability sliders work in tenths of a percent: a value of 25 shows as "2.5%" on
             // the label and becomes 0.025 here, so labels divide by 10 and the algorithm divides
             // by 1000.
-            this.tsp.ProbabilidadeMutacao = (float)(this.trackBarTSPProbabilidadeMutacao.Value / 1000f);
-            this.tsp.ProbabilidadeRecombinacao = (float)(this.trackBarTSPProbabilidadeRecombinacao.Value / 1000f);
+            this.tsp.ProbabilidadeMutacao = this.trackBarTSPProbabilidadeMutacao.Value / 1000f;
+            this.tsp.ProbabilidadeRecombinacao = this.trackBarTSPProbabilidadeRecombinacao.Value / 1000f;
 
             // The TSP coordinates must be set up before the city diagram is initialised, and both
             // need the TSP population and generation values read just above.
@@ -213,8 +213,8 @@ namespace VALRERO
             this.trackBarRealTamanhoTorneio.Maximum = int.Parse(this.maskedTextBoxRealTamanhoPopulacao.Text);
             this.real.NumeroGeracoes = int.Parse(this.maskedTextBoxRealNumeroGeracoes.Text);
             this.real.TamanhoPopulacao = int.Parse(this.maskedTextBoxRealTamanhoPopulacao.Text);
-            this.real.ProbabilidadeMutacao = (float)(this.trackBarRealProbabilidadeMutacao.Value / 1000f);
-            this.real.ProbabilidadeRecombinacao = (float)(this.trackBarRealProbabilidadeRecombinacao.Value / 1000f);
+            this.real.ProbabilidadeMutacao = this.trackBarRealProbabilidadeMutacao.Value / 1000f;
+            this.real.ProbabilidadeRecombinacao = this.trackBarRealProbabilidadeRecombinacao.Value / 1000f;
 
             // The WPF 3D chart is hosted inside the Windows Forms window through the element host,
             // and must be attached before the predefined functions are drawn on it.

@@ -187,7 +187,7 @@ namespace VALRERO
 
                                 for (int j = 0; j < pais[parent1].Solucao.Length; j++)
                                 {
-                                    qualPai[j] =  r.Next(0, 2) == 1 ? true : false;
+                                    qualPai[j] =  r.Next(0, 2) == 1;
                                 }
                                 for (int j = 0; j < pais[parent1].Solucao.Length; j++)
                                 {

@@ -206,7 +206,7 @@ namespace VALRERO
                 // Each gene is set to true or false with even odds.
                 for (int i = 0; i < populacao.Length; i++)
                     for (int j = 0; j < populacao[i].Solucao.Length; j++)
-                        populacao[i].Solucao[j] = (r.Next(0, 2) == 1 ? true : false);
+                        populacao[i].Solucao[j] = r.Next(0, 2) == 1;
             }
 
             public void ImprimeCromossomas(CromossomaBinario[] pop)
