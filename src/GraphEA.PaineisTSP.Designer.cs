@@ -1,5 +1,3 @@
-#pragma warning disable 109
-#pragma warning restore 109
 #pragma warning disable 1591
 
 namespace VALRERO

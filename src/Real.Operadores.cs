@@ -48,7 +48,7 @@ namespace VALRERO
                     #region Pai 1 para os filhos 1 e 2
 
                     //indice de um dos pais - o primeiro
-                    int pai1 = r.Next(0, (int)pais.Length);
+                    int pai1 = r.Next(0, pais.Length);
 
 
 
@@ -151,7 +151,7 @@ namespace VALRERO
                     #region Pai 1 para o Filho 1
 
                     //indice de um dos pais - o primeiro
-                    int pai1 = r.Next(0, (int)pais.Length);
+                    int pai1 = r.Next(0, pais.Length);
 
 
 
@@ -278,10 +278,10 @@ namespace VALRERO
                     double limiteSuperior = g.FuncaoADesenhar.Dominio[gene_a_modificar].max;
 
 
-                    int aux = r.Next(0, 2);
+                    int sentido = r.Next(0, 2);
                     // The step is bounded by the distance to the upper or lower limit, so a gene
                     // that starts inside the domain stays inside it.
-                    if (aux == 0)
+                    if (sentido == 0)
                         filhos[individuo_origem].Solucao[gene_a_modificar] += Delta(
                             geracaoActual, limiteSuperior - filhos[individuo_origem].Solucao[gene_a_modificar]);
                     else

@@ -450,7 +450,7 @@ namespace VALRERO
             public void SeleccaoTorneio()
             {
                 List<CromossomaReal> torneio = new List<CromossomaReal>();
-                List<CromossomaReal> populacaoOrdenada = new List<CromossomaReal>();
+                List<CromossomaReal> candidatos = new List<CromossomaReal>();
                 List<CromossomaReal> paisList = new List<CromossomaReal>();
                 int populacaoActual = populacao.Length;
                 // A pending size change is applied here, so the number of parents, and then of
@@ -466,18 +466,18 @@ namespace VALRERO
                     torneio.Clear();
 
                     //impõem-se de forma a escolher aleatoriamente x elementos da população para o torneio
-                    populacaoOrdenada.Clear();
+                    candidatos.Clear();
                     // A fresh copy for each tournament, so picks are made without repetition
                     // inside a tournament but may repeat across tournaments.
                     for (int k = 0; k < populacao.Length; k++)
                     {
-                        populacaoOrdenada.Add(populacao[k]);
+                        candidatos.Add(populacao[k]);
                     }
                     for (int j = 0; j < TamanhoTorneio; j++)
                     {
-                        int indice = r.Next(0, populacaoOrdenada.Count);
-                        torneio.Add(populacaoOrdenada[indice]);
-                        populacaoOrdenada.RemoveAt(indice);
+                        int indice = r.Next(0, candidatos.Count);
+                        torneio.Add(candidatos[indice]);
+                        candidatos.RemoveAt(indice);
                     }
                     //escolhe-se o de maior qualidade dos elementos dentro do torneio para o colocar como pai.
                     paisList.Add(Melhor(torneio.ToArray(), minimizacao));

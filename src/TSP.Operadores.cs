@@ -108,7 +108,7 @@ namespace VALRERO
                             do { pontoCorte2 = r.Next(0, numeroCidades); } while (pontoCorte1 == pontoCorte2);
                             if (pontoCorte1 > pontoCorte2) { int temp = pontoCorte1; pontoCorte1 = pontoCorte2; pontoCorte2 = temp; }
 
-                            int tmp;
+                            int posicaoLivre;
                             // The cut segment is inclusive at both ends. Example: with 6 cities
                             // and cuts 1 and 3, positions 1, 2 and 3 come from the first parent.
                             for (int j = pontoCorte1; j <= pontoCorte2; j++)                        //obtencao dos valores contidos na zona entre os pontos de corte
@@ -123,16 +123,16 @@ namespace VALRERO
                             }
                             // The fill starts right after the second cut and wraps to the start.
                             // Example: with 6 cities and cut 2 at 5, it starts at 0.
-                            tmp = (pontoCorte2 + 1) % numeroCidades;
+                            posicaoLivre = (pontoCorte2 + 1) % numeroCidades;
                             // The donor parent is read from after the second cut to the end, and
                             // then from the start, so the relative order of its cities is kept.
                             for (int j = pontoCorte2 + 1; j < numeroCidades; j++)
                             {
                                 if (!cidadeJaParticipou[pais[pai2].Solucao[j]])
                                 {
-                                    filhos[i].Solucao[tmp] = pais[pai2].Solucao[j];
-                                    paiOriginario1[tmp] = 2;
-                                    tmp = (tmp + 1) % numeroCidades;
+                                    filhos[i].Solucao[posicaoLivre] = pais[pai2].Solucao[j];
+                                    paiOriginario1[posicaoLivre] = 2;
+                                    posicaoLivre = (posicaoLivre + 1) % numeroCidades;
                                 }
                             }
 
@@ -140,23 +140,23 @@ namespace VALRERO
                             {
                                 if (!cidadeJaParticipou[pais[pai2].Solucao[j]])
                                 {
-                                    filhos[i].Solucao[tmp] = pais[pai2].Solucao[j];
-                                    paiOriginario1[tmp] = 2;
-                                    tmp = (tmp + 1) % numeroCidades;
+                                    filhos[i].Solucao[posicaoLivre] = pais[pai2].Solucao[j];
+                                    paiOriginario1[posicaoLivre] = 2;
+                                    posicaoLivre = (posicaoLivre + 1) % numeroCidades;
                                 }
                             }
 
                             //outro filho
-                            tmp = (pontoCorte2 + 1) % numeroCidades;
+                            posicaoLivre = (pontoCorte2 + 1) % numeroCidades;
                             // Same two-pass fill for the second child, with the roles of the
                             // parents swapped.
                             for (int j = pontoCorte2 + 1; j < numeroCidades; j++)
                             {
                                 if (!cidadeJaParticipou2[pais[pai1].Solucao[j]])
                                 {
-                                    filhos[i + 1].Solucao[tmp] = pais[pai1].Solucao[j];
-                                    paiOriginario2[tmp] = 1;
-                                    tmp = (tmp + 1) % numeroCidades;
+                                    filhos[i + 1].Solucao[posicaoLivre] = pais[pai1].Solucao[j];
+                                    paiOriginario2[posicaoLivre] = 1;
+                                    posicaoLivre = (posicaoLivre + 1) % numeroCidades;
                                 }
                             }
 
@@ -164,9 +164,9 @@ namespace VALRERO
                             {
                                 if (!cidadeJaParticipou2[pais[pai1].Solucao[j]])
                                 {
-                                    filhos[i + 1].Solucao[tmp] = pais[pai1].Solucao[j];
-                                    paiOriginario2[tmp] = 1;
-                                    tmp = (tmp + 1) % numeroCidades;
+                                    filhos[i + 1].Solucao[posicaoLivre] = pais[pai1].Solucao[j];
+                                    paiOriginario2[posicaoLivre] = 1;
+                                    posicaoLivre = (posicaoLivre + 1) % numeroCidades;
                                 }
                             }
 
@@ -404,8 +404,8 @@ namespace VALRERO
                         bool[] geneCompleto = new bool[numeroCidades + 1];
 
                         int pos = r.Next(0, pais[pai].Solucao.Length);
-                        int tmp2;
-                        int tmp3 = pos;
+                        int cidadeDaMae;
+                        int posicaoActual = pos;
                         int valorCorrente = pais[pai].Solucao[pos];
                         filhos[i].Solucao[pos] = valorCorrente;
                         paiOriginario[pos] = 1;
@@ -415,12 +415,12 @@ namespace VALRERO
                         // back to the starting city. Positions in the cycle come from this parent.
                         do
                         {
-                            tmp2 = pais[mae].Solucao[tmp3];
-                            tmp3 = Array.IndexOf(pais[pai].Solucao, tmp2);
-                            filhos[i].Solucao[tmp3] = pais[pai].Solucao[tmp3];
-                            paiOriginario[tmp3] = 1;
-                            geneCompleto[tmp3] = true;
-                        } while (tmp2 != valorCorrente);
+                            cidadeDaMae = pais[mae].Solucao[posicaoActual];
+                            posicaoActual = Array.IndexOf(pais[pai].Solucao, cidadeDaMae);
+                            filhos[i].Solucao[posicaoActual] = pais[pai].Solucao[posicaoActual];
+                            paiOriginario[posicaoActual] = 1;
+                            geneCompleto[posicaoActual] = true;
+                        } while (cidadeDaMae != valorCorrente);
 
                         // Every position outside the cycle comes from the other parent. Because
                         // both parents are permutations, the child is also a permutation.
